@@ -1,0 +1,117 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+/// <summary>
+/// Shows the GUITexture once per trigger entry: wait, fade in, hold, fade out, hide.
+/// </summary>
+[Serializable]
+public class GUITextEnter109 : MonoBehaviour
+{
+    private bool FadeInDoor;
+
+    private bool FadeOutDoor;
+
+    private bool TimeLineDoor;
+
+    [NonSerialized]
+    public static bool OKPourDesactiv;
+
+    public float WaitStart;
+
+    public float DelayTimeFadeIn;
+
+    public float TimeLine;
+
+    public float DelayTimeFadeOut;
+
+    public GUITextEnter109()
+    {
+        DelayTimeFadeIn = 0.2f;
+        TimeLine = 4f;
+        DelayTimeFadeOut = 0.2f;
+    }
+
+    [NonSerialized]
+    public static bool Dispo = true;
+
+    private void Update()
+    {
+        bool flag = true;
+        if (TriggerText109.EnterDoor == flag && Dispo == flag)
+        {
+            StartCoroutine(Intro());
+        }
+        if (FadeInDoor == flag)
+        {
+            float a = base.GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+            Color color = base.GetComponent<GUITexture>().color;
+            float num2;
+            color.a = num2 = a;
+            Color color2;
+            base.GetComponent<GUITexture>().color = color2 = color;
+        }
+        // Fade-in ends once alpha passes 0.5; from 0 at the default 0.2 per second that is about
+        // 2.5 s.
+        if (base.GetComponent<GUITexture>().color.a > 0.5f)
+        {
+            FadeInDoor = false;
+        }
+        if (TimeLineDoor == flag)
+        {
+            // TimeLife clears TimeLineDoor at once, so only one timer runs; TimeLine counts from
+            // fade-in start.
+            StartCoroutine(TimeLife());
+        }
+        if (FadeOutDoor == flag && !FadeInDoor)
+        {
+            float num3 = base.GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+            Color color3 = base.GetComponent<GUITexture>().color;
+            float num5;
+            color3.a = num5 = num3;
+            Color color4;
+            base.GetComponent<GUITexture>().color = color4 = color3;
+        }
+        // Alpha must drop below zero; Fin resets it to 0 for the next showing.
+        if (!(base.GetComponent<GUITexture>().color.a >= 0f))
+        {
+            FadeOutDoor = false;
+            Fin();
+        }
+    }
+
+    private IEnumerator Intro()
+    {
+        // Cleared before the wait so later frames don't start a second Intro.
+        TriggerText109.EnterDoor = false;
+        Dispo = false;
+        yield return (object)new WaitForSeconds(WaitStart);
+        base.GetComponent<GUITexture>().enabled = true;
+        FadeInDoor = true;
+        TimeLineDoor = true;
+    }
+
+    private IEnumerator TimeLife()
+    {
+        TimeLineDoor = false;
+        yield return (object)new WaitForSeconds(TimeLine);
+        FadeOutDoor = true;
+    }
+
+    private void Fin()
+    {
+        int a = 0;
+        Color color = base.GetComponent<GUITexture>().color;
+        float num;
+        color.a = num = a;
+        Color color2;
+        base.GetComponent<GUITexture>().color = color2 = color;
+        base.GetComponent<GUITexture>().enabled = false;
+        Dispo = true;
+        OKPourDesactiv = true;
+    }
+
+    private void Main()
+    {
+    }
+}

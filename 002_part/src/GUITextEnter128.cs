@@ -1,0 +1,101 @@
+using UnityEngine;
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using UnityScript.Lang;
+
+[System.Serializable]
+public class GUITextEnter128 : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool Dispo = true;
+	private bool FadeInDoor;
+	private bool FadeOutDoor;
+	private bool TimeLineDoor;
+	[NonSerialized]
+	public static bool OKPourDesactiv;
+	public float WaitStart;
+	public float DelayTimeFadeIn = (float)0.2f;
+	public float TimeLine = (float)4f;
+	public float DelayTimeFadeOut = (float)0.2f;
+
+	public virtual  void  Update ()
+	{
+		// Intro clears EnterDoor and Dispo before its first yield, so one trigger entry starts it
+		// only once.
+		if (TriggerText128.EnterDoor == true && Dispo == true)
+		{
+			StartCoroutine((Intro()));
+		}
+		if (FadeInDoor == true)
+		{
+			// Alpha rises by DelayTimeFadeIn per second: at 0.2, going from 0 to past 0.5 takes
+			// about 2.5 s.
+			float r_4 = GetComponent<GUITexture> ().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color r_5 = GetComponent<GUITexture> ().color;
+			float r_6;
+			r_5.a = (r_6 = r_4);
+			Color r_7;
+			GetComponent<GUITexture> ().color = (r_7 = r_5);
+		}
+		if (GetComponent<GUITexture> ().color.a > (float)0.5f)
+		{
+			FadeInDoor = false;
+		}
+		// TimeLife clears this at once, so TimeLine counts from when the image shows, not from the
+		// end of fade in.
+		if (TimeLineDoor == true)
+		{
+			StartCoroutine((TimeLife()));
+		}
+		if (FadeOutDoor == true && !(FadeInDoor))
+		{
+			float r_14 = GetComponent<GUITexture> ().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color r_15 = GetComponent<GUITexture> ().color;
+			float r_16;
+			r_15.a = (r_16 = r_14);
+			Color r_17;
+			GetComponent<GUITexture> ().color = (r_17 = r_15);
+		}
+		if (GetComponent<GUITexture> ().color.a < 0)
+		{
+			FadeOutDoor = false;
+			Fin();
+		}
+	}
+
+	public virtual  IEnumerator Intro ()
+	{
+		TriggerText128.EnterDoor = false;
+		Dispo = false;
+		yield return (new WaitForSeconds(WaitStart));
+		GetComponent<GUITexture> ().enabled = true;
+		FadeInDoor = true;
+		TimeLineDoor = true;
+	}
+
+	public virtual  IEnumerator TimeLife ()
+	{
+		TimeLineDoor = false;
+		yield return (new WaitForSeconds(TimeLine));
+		FadeOutDoor = true;
+	}
+
+	public virtual  void  Fin ()
+	{
+		// Alpha goes back to 0 so the next run fades in from clear.
+		int r_0 = 0;
+		Color r_1 = GetComponent<GUITexture> ().color;
+		float r_2;
+		r_1.a = (r_2 = r_0);
+		Color r_3;
+		GetComponent<GUITexture> ().color = (r_3 = r_1);
+		GetComponent<GUITexture> ().enabled = false;
+		Dispo = true;
+		OKPourDesactiv = true;
+	}
+
+	public virtual  void  Main ()
+	{
+	}
+}

@@ -1,0 +1,113 @@
+using System;
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// Reveals its GUITexture after WaitStart, fades it in, holds it, then fades it out and hides it.
+/// </summary>
+[Serializable]
+public class GUITextEnter30 : MonoBehaviour
+{
+    private bool FadeInDoor;
+    private bool FadeOutDoor;
+    private bool TimeLineDoor;
+    [NonSerialized]
+    public static bool OKPourDesactiv;
+
+    public float WaitStart;
+    public float DelayTimeFadeIn;
+    public float TimeLine;
+    public float DelayTimeFadeOut;
+    public GUITextEnter30 ()
+    {
+        DelayTimeFadeIn = 0.2f;
+        TimeLine = 4f;
+        DelayTimeFadeOut = 0.2f;
+    }
+
+    /// <summary>
+    /// Static and shared by all instances, so none can start while another is running.
+    /// </summary>
+    [NonSerialized]
+    public static bool Dispo =true;
+
+    public virtual void Update()
+    {
+        bool bgs =true;
+        // Intro clears both flags before its first yield, so one entry starts one Intro.
+        if (((TriggerText30.EnterDoor ==bgs) && (Dispo ==bgs)))
+            StartCoroutine_Auto(Intro());
+        float a;
+        Color b;
+        float g;
+        Color r;
+        if ((FadeInDoor ==bgs))
+        {
+            // At 0.2 per second from zero, alpha passes 0.5 after about 2.5 seconds.
+            a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + (DelayTimeFadeIn * Time.deltaTime);
+            b = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+            float x;
+            b.a = x = a;
+            Color y;
+            ((GUITexture)GetComponent(typeof(GUITexture))).color = y = b;
+        }
+        if (!(((GUITexture)GetComponent(typeof(GUITexture))).color.a <= 0.5f))
+        {
+            FadeInDoor = false;
+        }
+        if ((TimeLineDoor ==bgs))
+        {
+            StartCoroutine_Auto(TimeLife());
+        }
+        // The hold timer starts with the fade-in, so with defaults the fade-out begins 4 seconds
+        // after the image appears.
+        if (((FadeOutDoor ==bgs) && !FadeInDoor))
+        {
+            g = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - (DelayTimeFadeOut * Time.deltaTime);
+            r = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+            float bs;
+            r.a = bs = g;
+            Color by;
+            ((GUITexture)GetComponent(typeof(GUITexture))).color = by = r;
+        }
+        // Only a negative alpha ends the cycle; Fin resets it to 0 for the next run.
+        if (!(((GUITexture)GetComponent(typeof(GUITexture))).color.a >= 0))
+        {
+            FadeOutDoor = false;
+            Fin();
+        }
+    }
+
+    public virtual IEnumerator Intro()
+    {
+        TriggerText30.EnterDoor = false;
+        Dispo = false;
+        yield return new WaitForSeconds(WaitStart);
+        ((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+        FadeInDoor = true;
+        TimeLineDoor = true;
+    }
+
+    public virtual IEnumerator TimeLife()
+    {
+        TimeLineDoor = false;
+        yield return new WaitForSeconds(TimeLine);
+        FadeOutDoor = true;
+    }
+
+    public virtual void Fin()
+    {
+        int a =0;
+        Color b =((GUITexture)GetComponent(typeof(GUITexture))).color;
+        float g;
+        b.a = g = a;
+        Color r;
+        ((GUITexture)GetComponent(typeof(GUITexture))).color = r = b;
+        ((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+        Dispo = true;
+        OKPourDesactiv = true;
+    }
+    public virtual void Main()
+    {
+    }
+}

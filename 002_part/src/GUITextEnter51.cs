@@ -1,0 +1,106 @@
+using System;
+using System.Collections;
+using UnityEngine;
+
+[Serializable]
+public class GUITextEnter51 : MonoBehaviour
+{
+	private bool FadeInDoor;
+
+	private bool FadeOutDoor;
+
+	private bool TimeLineDoor;
+
+	[NonSerialized]
+	public static bool Dispo = true;
+
+	[NonSerialized]
+	public static bool OKPourDesactiv;
+
+	public float WaitStart;
+
+	public float DelayTimeFadeIn = 0.2f;
+
+	public float TimeLine = 4f;
+
+	public float DelayTimeFadeOut = 0.2f;
+
+	public virtual void Update()
+	{
+		if (TriggerText51.EnterDoor == true && Dispo == true)
+		{
+			StartCoroutine(Intro());
+		}
+
+		if (FadeInDoor == true)
+		{
+			// Fade-in starts from the texture's current alpha. At 0.2 per second, 0 to 0.5 takes
+			// about 2.5 seconds.
+			float a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			color2.a = a;
+			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+		}
+
+		// Fade-in stops just past 0.5, so the held opacity is slightly above half, depending on
+		// the last frame's step.
+		if (((GUITexture)GetComponent(typeof(GUITexture))).color.a > 0.5f)
+		{
+			FadeInDoor = false;
+		}
+
+		if (TimeLineDoor == true)
+		{
+			StartCoroutine(TimeLife());
+		}
+
+		if (FadeOutDoor == true && !FadeInDoor)
+		{
+			float a2 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			color2.a = a2;
+			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+		}
+
+		float a3 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a;
+		// Fin resets alpha to 0, so this is false again next frame, and Fin runs only once per
+		// cycle.
+		if (!(a3 >= 0))
+		{
+			FadeOutDoor = false;
+			Fin();
+		}
+	}
+
+	public virtual IEnumerator Intro()
+	{
+		TriggerText51.EnterDoor = false;
+		Dispo = false;
+		yield return new WaitForSeconds(WaitStart);
+		((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+		FadeInDoor = true;
+		TimeLineDoor = true;
+	}
+
+	public virtual IEnumerator TimeLife()
+	{
+		TimeLineDoor = false;
+		yield return new WaitForSeconds(TimeLine);
+		FadeOutDoor = true;
+	}
+
+	public virtual void Fin()
+	{
+		int a = 0;
+		Color color = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+		color.a = a;
+		((GUITexture)GetComponent(typeof(GUITexture))).color = color;
+		((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+		Dispo = true;
+		OKPourDesactiv = true;
+	}
+
+	public virtual void Main()
+	{
+	}
+}

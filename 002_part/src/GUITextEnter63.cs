@@ -1,0 +1,101 @@
+using System;
+using UnityEngine;
+using System.Collections;
+
+/// <summary>
+/// Caption sequence per trigger entry: delay, fade in past half alpha, hold, fade out below zero,
+/// then hide and reset.
+/// </summary>
+[Serializable]
+public class GUITextEnter63 : MonoBehaviour
+{
+    private bool FadeInDoor;
+    private bool FadeOutDoor;
+    private bool TimeLineDoor;
+    [NonSerialized]
+    public static bool OKPourDesactiv;
+    public float WaitStart;
+    public float DelayTimeFadeIn = 0.2f;
+    public float TimeLine = 4.0f;
+    public float DelayTimeFadeOut = 0.2f;
+    
+    [NonSerialized]
+    public static bool Dispo = true;
+    
+    public virtual void Update()
+    {
+        bool bgs = true;
+        // Intro clears both flags before its first yield, so one entry starts one play.
+        if (TriggerText63.EnterDoor == bgs && Dispo == bgs)
+            StartCoroutine_Auto(Intro());
+        
+        float a;
+        Color b;
+        float g;
+        Color r;
+        if (FadeInDoor == bgs)
+        {
+            a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+            b = GetComponent<GUITexture>().color;
+            float x;
+            b.a = (x = a);
+            Color y;
+            GetComponent<GUITexture>().color = (y = b);
+        }
+        // Stops the fade-in once alpha passes 0.5; from 0 at rate 0.2 that takes 2.5 s.
+        if (!(GetComponent<GUITexture>().color.a <= 0.5f))
+            FadeInDoor = false;
+        if (TimeLineDoor == bgs)
+            StartCoroutine_Auto(TimeLife());
+        // TimeLine runs from fade-in start; a shorter TimeLine leaves fade-out waiting here.
+        if (FadeOutDoor == bgs && !FadeInDoor)
+        {
+            g = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+            r = GetComponent<GUITexture>().color;
+            float bs;
+            r.a = (bs = g);
+            Color by;
+            GetComponent<GUITexture>().color = (by = r);
+        }
+        // Strictly below zero; Fin then resets alpha to 0 so this fires once.
+        if (!(GetComponent<GUITexture>().color.a >= 0))
+        {
+            FadeOutDoor = false;
+            Fin();
+        }
+    }
+    
+    public virtual IEnumerator Intro()
+    {
+        TriggerText63.EnterDoor = false;
+        Dispo = false;
+        yield return new WaitForSeconds(WaitStart);
+        GetComponent<GUITexture>().enabled = true;
+        FadeInDoor = true;
+        TimeLineDoor = true;
+    }
+    
+    public virtual IEnumerator TimeLife()
+    {
+        TimeLineDoor = false;
+        yield return new WaitForSeconds(TimeLine);
+        FadeOutDoor = true;
+    }
+    
+    public virtual void Fin()
+    {
+        int a = 0;
+        Color b = GetComponent<GUITexture>().color;
+        float g;
+        b.a = (g = a);
+        Color r;
+        GetComponent<GUITexture>().color = (r = b);
+        GetComponent<GUITexture>().enabled = false;
+        Dispo = true;
+        OKPourDesactiv = true;
+    }
+    
+    public virtual void Main()
+    {
+    }
+}

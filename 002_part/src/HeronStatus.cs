@@ -1,0 +1,9 @@
+using System;
+
+[Serializable]
+public enum HeronStatus
+{
+	Idle = 0,
+	Walking = 1,
+	Running = 2,
+}

@@ -1,0 +1,23 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class LaunchStagesEnergy : MonoBehaviour
+{
+	public virtual void OnMouseDown()
+	{
+		// JavaScript window.open for the web player, OpenURL otherwise.
+		if (Application.isWebPlayer)
+		{
+			Application.ExternalEval("window.open('www.workshops.example')");
+		}
+		else
+		{
+			Application.OpenURL("www.workshops.example");
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

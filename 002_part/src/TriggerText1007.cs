@@ -1,0 +1,32 @@
+using UnityEngine;
+
+
+[System.Serializable]
+public class TriggerText1007 : MonoBehaviour {
+	public static bool EnterDoor;
+	public static bool ExitDoor;
+	public bool DesactiverApresUnPassage;
+	public GUITexture GUITex1;
+	public GUITexture GUITex2;
+	
+	void OnTriggerEnter(Collider other)
+	{
+		// Any collider counts, and entering is ignored while the picture is still playing.
+		if(GUITextEnter1007.Dispo==true)EnterDoor=true;
+	}
+	
+	void OnTriggerExit(Collider other)
+	{
+		if(GUITextExit.Dispo==true)ExitDoor=true;
+	}
+	
+	void Update ()
+	{
+		// Switches off only once both pictures have played at least once.
+		if(DesactiverApresUnPassage==true && GUITextEnter1007.OKPourDesactiv==true && GUITextExit.OKPourDesactiv2==true){
+			GetComponent<TriggerText1007>().enabled=false;
+			GUITex1.GetComponent<GUITextEnter1007>().enabled=false;
+			GUITex2.GetComponent<GUITextExit>().enabled=false;
+		}	
+	}
+}

@@ -1,0 +1,65 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class TriggerText90 : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool EnterDoor;
+
+	[NonSerialized]
+	public static bool ExitDoor;
+
+	public bool DesactiverApresUnPassage;
+
+	public GUITexture GUITex1;
+
+	public GUITexture GUITex2;
+
+	public TriggerText90()
+	{
+	}
+
+	static TriggerText90()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		// EnterDoor is only ever set here, never cleared, so something else has to reset it once
+		// the entry prompt has been shown.
+		bool flag = true;
+		if (GUITextEnter90.Dispo == flag)
+		{
+			EnterDoor = true;
+		}
+	}
+
+	public virtual void OnTriggerExit(Collider other)
+	{
+		// ExitDoor is only set here. Every TriggerText zone reads the same GUITextExit.Dispo.
+		bool flag = true;
+		if (GUITextExit.Dispo == flag)
+		{
+			ExitDoor = true;
+		}
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		// Disables this trigger and both prompt scripts only when every flag holds. The static
+		// OKPourDesactiv flags are shared by every instance, so all zones opted in would shut down
+		// together.
+		if (this.DesactiverApresUnPassage == flag && GUITextEnter90.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		{
+			((TriggerText90)this.GetComponent(typeof(TriggerText90))).enabled = false;
+			((GUITextEnter90)this.GUITex1.GetComponent(typeof(GUITextEnter90))).enabled = false;
+			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

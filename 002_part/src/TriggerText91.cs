@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class TriggerText91 : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool EnterDoor;
+
+	[NonSerialized]
+	public static bool ExitDoor;
+
+	public bool DesactiverApresUnPassage;
+
+	public GUITexture GUITex1;
+
+	public GUITexture GUITex2;
+
+	public TriggerText91()
+	{
+	}
+
+	static TriggerText91()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		// EnterDoor is set only when GUITextEnter91 is available. The flag is static, so any zone
+		// of this type raises it.
+		bool flag = true;
+		if (GUITextEnter91.Dispo == flag)
+		{
+			EnterDoor = true;
+		}
+	}
+
+	public virtual void OnTriggerExit(Collider other)
+	{
+		bool flag = true;
+		if (GUITextExit.Dispo == flag)
+		{
+			ExitDoor = true;
+		}
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		// Shuts this zone and its two prompts down once both prompt scripts report they are done.
+		// GUITex1 and GUITex2 must be assigned or this throws.
+		if (this.DesactiverApresUnPassage == flag && GUITextEnter91.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		{
+			((TriggerText91)this.GetComponent(typeof(TriggerText91))).enabled = false;
+			((GUITextEnter91)this.GUITex1.GetComponent(typeof(GUITextEnter91))).enabled = false;
+			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

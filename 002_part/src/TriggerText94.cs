@@ -1,0 +1,62 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class TriggerText94 : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool EnterDoor;
+
+	[NonSerialized]
+	public static bool ExitDoor;
+
+	public bool DesactiverApresUnPassage;
+
+	public GUITexture GUITex1;
+
+	public GUITexture GUITex2;
+
+	public TriggerText94()
+	{
+	}
+
+	static TriggerText94()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		// Static EnterDoor, shared by every TriggerText94 in the scene and never cleared here.
+		bool flag = true;
+		if (GUITextEnter94.Dispo == flag)
+		{
+			EnterDoor = true;
+		}
+	}
+
+	public virtual void OnTriggerExit(Collider other)
+	{
+		bool flag = true;
+		if (GUITextExit.Dispo == flag)
+		{
+			ExitDoor = true;
+		}
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		// Disabling needs DesactiverApresUnPassage plus both static done flags. GUITex1 must carry
+		// a GUITextEnter94 and GUITex2 a GUITextExit.
+		if (this.DesactiverApresUnPassage == flag && GUITextEnter94.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		{
+			((TriggerText94)this.GetComponent(typeof(TriggerText94))).enabled = false;
+			((GUITextEnter94)this.GUITex1.GetComponent(typeof(GUITextEnter94))).enabled = false;
+			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class TriggerText99 : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool EnterDoor;
+
+	[NonSerialized]
+	public static bool ExitDoor;
+
+	public bool DesactiverApresUnPassage;
+
+	public GUITexture GUITex1;
+
+	public GUITexture GUITex2;
+
+	public TriggerText99()
+	{
+	}
+
+	static TriggerText99()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		// Gated on GUITextEnter99.Dispo. EnterDoor is static and stays true until another script
+		// clears it.
+		bool flag = true;
+		if (GUITextEnter99.Dispo == flag)
+		{
+			EnterDoor = true;
+		}
+	}
+
+	public virtual void OnTriggerExit(Collider other)
+	{
+		bool flag = true;
+		if (GUITextExit.Dispo == flag)
+		{
+			ExitDoor = true;
+		}
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		// Disables everything for this zone once the enter and exit prompts both allow it and
+		// DesactiverApresUnPassage is set.
+		if (this.DesactiverApresUnPassage == flag && GUITextEnter99.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		{
+			((TriggerText99)this.GetComponent(typeof(TriggerText99))).enabled = false;
+			((GUITextEnter99)this.GUITex1.GetComponent(typeof(GUITextEnter99))).enabled = false;
+			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

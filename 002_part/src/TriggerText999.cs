@@ -1,0 +1,63 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class TriggerText999 : MonoBehaviour
+{
+	[NonSerialized]
+	public static bool EnterDoor;
+
+	[NonSerialized]
+	public static bool ExitDoor;
+
+	public bool DesactiverApresUnPassage;
+
+	public GUITexture GUITex1;
+
+	public GUITexture GUITex2;
+
+	public TriggerText999()
+	{
+	}
+
+	static TriggerText999()
+	{
+	}
+
+	public virtual void OnTriggerEnter(Collider other)
+	{
+		// Raises the shared static EnterDoor when GUITextEnter999 is free. Every collider that
+		// enters counts, whatever its tag.
+		bool flag = true;
+		if (GUITextEnter999.Dispo == flag)
+		{
+			EnterDoor = true;
+		}
+	}
+
+	public virtual void OnTriggerExit(Collider other)
+	{
+		bool flag = true;
+		if (GUITextExit.Dispo == flag)
+		{
+			ExitDoor = true;
+		}
+	}
+
+	public virtual void Update()
+	{
+		bool flag = true;
+		// After one passage, disables this trigger and the GUITextEnter999 and GUITextExit on the
+		// assigned textures.
+		if (this.DesactiverApresUnPassage == flag && GUITextEnter999.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		{
+			((TriggerText999)this.GetComponent(typeof(TriggerText999))).enabled = false;
+			((GUITextEnter999)this.GUITex1.GetComponent(typeof(GUITextEnter999))).enabled = false;
+			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}
