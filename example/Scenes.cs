@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using UnityEngine;
+
+/// <summary>
+/// Unity's part: the levels, built as the editor's scenes would hold them, their public fields
+/// wired as the inspector would.
+/// </summary>
+public static class Scenes
+{
+    public const string Main = "MP03022014SPIRALLUG";
+
+    public static void Build(string level)
+    {
+        if (level == Main) BuildMain();
+    }
+
+    static GameObject Make(string name, float x, float y, float z, string tag = null)
+    {
+        var o = new GameObject(name);
+        o.transform.position = new Vector3(x, y, z);
+        if (tag != null) o.tag = tag;
+        return o;
+    }
+
+    static BoxCollider Box(GameObject o, float sx, float sy, float sz, bool trigger)
+    {
+        var box = o.AddComponent<BoxCollider>();
+        box.size = new Vector3(sx, sy, sz);
+        box.isTrigger = trigger;
+        return box;
+    }
+
+    static T Add<T>(GameObject o, Action<T> wire = null) where T : Component
+    {
+        var c = o.AddComponent<T>();
+        wire?.Invoke(c);
+        return c;
+    }
+
+    static GUITexture Picture(GameObject o, float alpha, bool shown)
+    {
+        var picture = o.AddComponent<GUITexture>();
+        picture.color = new Color(1, 1, 1, alpha);
+        picture.enabled = shown;
+        return picture;
+    }
+
+    static void BuildMain()
+    {
+        var player = Make("Player", 0, 1, 0, "Player");
+        player.AddComponent<CharacterController>();
+        var camera = Make("MainCamera", 0, 6, -6, "MainCamera");
+        camera.AddComponent<Camera>();
+        camera.AddComponent<Animation>();
+
+        DoorZones();
+        var i = 0;
+        foreach (var type in Scripts("Launch"))
+        {
+            var link = Make(type.Name, -200 - 5 * i++, 0.5f, -200);
+            Box(link, 1, 1, 1, false);
+            link.AddComponent(type);
+        }
+        i = 0;
+        foreach (var type in new[] { typeof(TeleportF6), typeof(TeleportF9), typeof(TeleportF11), typeof(TeleportF12), typeof(TeleportSOS) })
+        {
+            var destination = Make(type.Name + "Destination", 100 + 10 * i++, 1, 100);
+            var teleport = Make(type.Name, 0, 0, -20);
+            var c = teleport.AddComponent(type);
+            type.GetField("joueur").SetValue(c, player.transform);
+            type.GetField("destination").SetValue(c, destination.transform);
+        }
+        Add<LookAtsDe>(Make("LookAtsDe", 10, 2, 10), l => l.cible = player.transform);
+        var light = Make("Lumiere", 0, 0, 0);
+        Picture(light, 1, true);
+        light.AddComponent<Lumiere>();
+        var eauHD = Make("EauHD", -50, 0, 50);
+        eauHD.active = false;
+        var eauLD = Make("EauLD", -50, 0, 50);
+        var water = Make("TriggerTransformWater", -50, 1, 50);
+        Box(water, 10, 4, 10, true);
+        Add<TriggerTransformWater>(water, w => { w.EauHD = eauHD; w.EauLD = eauLD; });
+    }
+
+    static Type[] Scripts(string prefix) => typeof(TriggerText).Assembly.GetTypes()
+        .Where(t => t.Name.StartsWith(prefix) && t.IsSubclassOf(typeof(MonoBehaviour))).OrderBy(t => t.Name).ToArray();
+
+    /// <summary>
+    /// One zone for each TriggerText class, in a row at z = 200 in the order of their numbers, each with its entry picture; one
+    /// exit picture serves them all. The plain TriggerText zone switches itself off after one pass.
+    /// </summary>
+    static void DoorZones()
+    {
+        var exit = Make("GUITextExit", 0, 0, 0);
+        var exitPicture = Picture(exit, 0, false);
+        exit.AddComponent<GUITextExit>().WaitStart = 0.5f;
+        var i = 0;
+        foreach (var zoneType in Scripts("TriggerText").Where(t => t.Name.Skip(11).All(char.IsDigit)).OrderBy(t => t.Name.Length).ThenBy(t => t.Name))
+        {
+            var number = zoneType.Name.Substring(11);
+            var picture = Make("GUITextEnter" + number, 0, 0, 0);
+            var texture = Picture(picture, 0, false);
+            var enter = picture.AddComponent(Type.GetType("GUITextEnter" + number + ", Assembly-CSharp"));
+            enter.GetType().GetField("WaitStart").SetValue(enter, 0.5f);
+            var zone = Make(zoneType.Name, 200 + 10 * i++, 1, 200);
+            Box(zone, 4, 4, 4, true);
+            var trigger = zone.AddComponent(zoneType);
+            zoneType.GetField("GUITex1").SetValue(trigger, texture);
+            zoneType.GetField("GUITex2").SetValue(trigger, exitPicture);
+            zoneType.GetField("DesactiverApresUnPassage").SetValue(trigger, number == "");
+        }
+    }
+}
