@@ -2,6 +2,7 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -114,6 +115,9 @@ public static class Commands
                 break;
             case "where":
                 output.WriteLine($"{target.name} at {target.transform.position} facing {target.transform.eulerAngles}" + (target.active ? "" : " (inactive)"));
+                foreach (var script in Host.ScriptsOf(target))
+                    output.WriteLine($"  {script.GetType().Name}: " + string.Join(", ", script.GetType()
+                        .GetFields(BindingFlags.Instance | BindingFlags.Public).Select(f => $"{f.Name}={f.GetValue(script)}")));
                 return;
         }
         Host.Frame();
@@ -129,7 +133,16 @@ public static class Commands
             if (picture && picture.enabled) output.WriteLine($"  picture {o.name}, alpha {picture.color.a:0.00}");
         }
         var player = GameObject.FindWithTag("Player");
-        if (player) output.WriteLine($"player at {player.transform.position}");
+        if (player)
+        {
+            var avatar = player.GetComponentInChildren<SimpleMove06_Anims>();
+            output.WriteLine($"player at {player.transform.position} facing {player.transform.eulerAngles}, playing \"{player.animation?.playing}\"" +
+                (avatar ? $", avatar playing \"{avatar.animation.playing}\"" : ""));
+        }
+        var switches = typeof(StaticSwitches).GetMembers(BindingFlags.Static | BindingFlags.Public)
+            .Select(m => (m.Name, value: m is FieldInfo f ? f.GetValue(null) : (m as PropertyInfo)?.GetValue(null)))
+            .Where(m => m.value is true || m.value is string text && text != "");
+        output.WriteLine("switches on: " + string.Join(", ", switches.Select(m => m.value is true ? m.Name : $"{m.Name}={m.value}")));
         var camera = GameObject.FindWithTag("MainCamera");
         if (camera && camera.animation) output.WriteLine($"camera at {camera.transform.position}, its animation started {camera.animation.plays} times");
     }

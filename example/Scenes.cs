@@ -48,11 +48,26 @@ public static class Scenes
 
     static void BuildMain()
     {
-        var player = Make("Player", 0, 1, 0, "Player");
+        Box(Make("Ground", 0, -0.5f, 0), 4000, 1, 4000, false);
+        Box(Make("Wall", 300, 5, -300), 20, 10, 1, false);
+        var player = Make("Player", 0, 3, 0, "Player");
         player.AddComponent<CharacterController>();
+        player.AddComponent<Animation>();
+        Add<MAv_UniversalMove_01>(player, m => { m.gravity = 10; m.speed = 10; });
+        Add<AnimsGUI>(player, a => { a.spiralStyle = new GUIStyle(); a.colour = Color.white; });
+        var avatar = Make("Avatar", 0, 3, 0, "localAvatar");
+        avatar.transform.parent = player.transform;
+        avatar.AddComponent<Animation>();
+        avatar.AddComponent<SimpleMove06_Anims>();
+        Add<Vitesse>(Make("Vitesse", 0, 0, 0), v => v.joueur = player);
+        Make("Vessel", 60, 1, -30, "Vessel");
+        Box(Make("WaterTrig", -100, 1, -100, "WaterTrig"), 20, 10, 20, true);
         var camera = Make("MainCamera", 0, 6, -6, "MainCamera");
         camera.AddComponent<Camera>();
         camera.AddComponent<Animation>();
+        Add<WowCamera_003>(camera, c => c.target = player.transform);
+        Add<CameraFollow>(Make("CameraFollow", 0, 0, 0), c => c.Target = player.transform);
+        Add<PositionCheckTool>(Make("PositionCheckTool", 0, 0, 0), p => p.ObjectToCheck = player.transform);
 
         DoorZones();
         var i = 0;

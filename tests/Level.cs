@@ -36,7 +36,6 @@ public abstract class Level : IDisposable
         Console.SetOut(printed);
         Console.SetError(printed);
         Host.Start(level, Scenes.Build);
-        Host.Frame();
     }
 
     public void Dispose() => Console.SetOut(console);
@@ -51,4 +50,6 @@ public abstract class Level : IDisposable
     protected static void Put(string name, Vector3 at) => Find(name).transform.position = at;
 
     protected static Vector3 Where(string name) => Find(name).transform.position;
+
+    protected static T Script<T>(string name) where T : Component => Find(name).GetComponent<T>();
 }

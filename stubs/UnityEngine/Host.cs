@@ -32,6 +32,7 @@ namespace UnityEngine
 
         public static IEnumerable<GameObject> Objects => objects;
         public static GameObject Find(string name) => objects.FirstOrDefault(o => o.name == name);
+        public static IEnumerable<MonoBehaviour> ScriptsOf(GameObject o) => o.components.OfType<MonoBehaviour>();
 
         /// <summary>Loads the level; build makes the objects of any level by its name, here and for LoadLevel.</summary>
         public static void Start(string firstLevel, Action<string> build)
