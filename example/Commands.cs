@@ -126,7 +126,11 @@ public static class Commands
     static void Show(TextWriter output)
     {
         output.WriteLine($"level {Host.level}, {Host.frameCount * Host.FrameTime:0.00} s");
-        foreach (var control in Host.screen) output.WriteLine("  " + control);
+        foreach (var control in Host.screen)
+        {
+            string line = control.ToString();
+            output.WriteLine("  " + (line.Length > 100 ? line.Substring(0, 100) + "..." : line));
+        }
         foreach (var o in Host.Objects)
         {
             var picture = o.GetComponent<GUITexture>();
@@ -143,6 +147,11 @@ public static class Commands
             .Select(m => (m.Name, value: m is FieldInfo f ? f.GetValue(null) : (m as PropertyInfo)?.GetValue(null)))
             .Where(m => m.value is true || m.value is string text && text != "");
         output.WriteLine("switches on: " + string.Join(", ", switches.Select(m => m.value is true ? m.Name : $"{m.Name}={m.value}")));
+        output.WriteLine($"sky {RenderSettings.skybox}, ambient {RenderSettings.ambientLight}, fog {RenderSettings.fogDensity} {RenderSettings.fogColor}, volume {AudioListener.volume}");
+        output.WriteLine("lights on: " + string.Join(", ", Host.Objects.Where(o => o.name.EndsWith("Lights") && o.active).Select(o => o.name)));
+        foreach (var canvas in Host.Objects.Where(o => o.GetComponent<Canvas>() && o.GetComponent<Canvas>().enabled))
+            output.WriteLine($"canvas {canvas.name}: " + string.Join(", ", Host.Objects
+                .Where(o => o.transform.parent == canvas.transform && o.GetComponent<Text>()).Select(o => $"{o.name} {o.GetComponent<Text>().text}")));
         var camera = GameObject.FindWithTag("MainCamera");
         if (camera && camera.animation) output.WriteLine($"camera at {camera.transform.position}, its animation started {camera.animation.plays} times");
     }

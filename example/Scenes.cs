@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 
 /// <summary>
 /// Unity's part: the levels, built as the editor's scenes would hold them, their public fields
@@ -68,6 +69,7 @@ public static class Scenes
         Add<WowCamera_003>(camera, c => c.target = player.transform);
         Add<CameraFollow>(Make("CameraFollow", 0, 0, 0), c => c.Target = player.transform);
         Add<PositionCheckTool>(Make("PositionCheckTool", 0, 0, 0), p => p.ObjectToCheck = player.transform);
+        Hud(player);
 
         DoorZones();
         var i = 0;
@@ -96,6 +98,90 @@ public static class Scenes
         var water = Make("TriggerTransformWater", -50, 1, 50);
         Box(water, 10, 4, 10, true);
         Add<TriggerTransformWater>(water, w => { w.EauHD = eauHD; w.EauLD = eauLD; });
+    }
+
+    static readonly string[] Times = { "Aube", "Jour", "Crepuscule", "Nuit" };
+
+    /// <summary>The four skies, fogs and ambient lights of a Time button, dawn to night, into its fields named _1 to _4.</summary>
+    static void Skies(MonoBehaviour script, string owner)
+    {
+        for (int n = 1; n <= 4; n++)
+        {
+            float light = n == 4 ? 0.1f : n == 3 ? 0.4f : n == 1 ? 0.6f : 1f;
+            script.GetType().GetField("skybox_" + n).SetValue(script, new Material($"{Times[n - 1]} sky ({owner})"));
+            script.GetType().GetField("fogDensity_" + n).SetValue(script, 0.01f * n);
+            script.GetType().GetField("fogColor_" + n).SetValue(script, new Color(light, light, light));
+            script.GetType().GetField("ambientLight_" + n).SetValue(script, new Color(light, light * 0.9f, light * 0.8f));
+        }
+    }
+
+    static GameObject Lights(string name) => Make(name + "Lights", 0, 10, 0);
+
+    static Slider Slider(GameObject canvas, string name, Action changed)
+    {
+        var slider = Make(name, 0, 0, 0);
+        slider.transform.parent = canvas.transform;
+        var c = slider.AddComponent<Slider>();
+        c.onValueChanged += _ => changed();
+        return c;
+    }
+
+    static Text Text(GameObject canvas, string name)
+    {
+        var text = Make(name, 0, 0, 0);
+        text.transform.parent = canvas.transform;
+        return text.AddComponent<Text>();
+    }
+
+    /// <summary>The HUD: Home, the Time buttons with their light groups and settings panel, help, styled controls, show/hide keys.</summary>
+    static void Hud(GameObject player)
+    {
+        var home = Make("HomePoint", -30, 1, -30);
+        var gmHome = Make("GM_HomePoint", -40, 1, -40);
+        Add<PierreDeFoyer>(player, p => { p.homePoint = home; p.GM_HomePoint = gmHome; });
+        Add<DayNightSwitch>(Make("DayNightSwitch", 0, 0, 0), d =>
+        {
+            Skies(d, "DayNightSwitch");
+            d.allLights = Lights("All");
+            (d.aubeActiveLights, d.aubeInactiveLights) = (Lights("AubeActive"), Lights("AubeInactive"));
+            (d.jourActiveLights, d.jourInactiveLights) = (Lights("JourActive"), Lights("JourInactive"));
+            (d.crepusculeActiveLights, d.crepusculeInactiveLights) = (Lights("CrepusculeActive"), Lights("CrepusculeInactive"));
+            (d.nuitActiveLights, d.nuitInactiveLights) = (Lights("NuitActive"), Lights("NuitInactive"));
+        });
+        Add<DayNightSwitch_00>(Make("DayNightSwitch_00", 0, 0, 0), d =>
+        {
+            Skies(d, "DayNightSwitch_00");
+            d.allLights = Lights("All_00");
+        });
+        var canvas = Make("SettingsCanvas", 0, 0, 0);
+        canvas.AddComponent<Canvas>();
+        Add<SkyboxSwitchSimple>(Make("SkyboxSwitchSimple", 0, 0, 0), s =>
+        {
+            Skies(s, "SkyboxSwitchSimple");
+            s.canvas = canvas.GetComponent<Canvas>();
+            s.sliderR = Slider(canvas, "SliderR", s.AdjustAmbiantColor);
+            s.sliderG = Slider(canvas, "SliderG", s.AdjustAmbiantColor);
+            s.sliderB = Slider(canvas, "SliderB", s.AdjustAmbiantColor);
+            s.sliderVolume = Slider(canvas, "SliderVolume", s.AdjustVolume);
+            (s.textValueR, s.textValueG, s.textValueB, s.textValueVolume) =
+                (Text(canvas, "TextValueR"), Text(canvas, "TextValueG"), Text(canvas, "TextValueB"), Text(canvas, "TextValueVolume"));
+            s.sliderR.value = s.sliderG.value = s.sliderB.value = 0.5f;
+            s.sliderVolume.value = 1;
+        });
+        Add<Help_SpiraleLug>(Make("Help_SpiraleLug", 0, 0, 0), h =>
+        {
+            h.customStyle = new GUIStyle();
+            (h.XHelpWindow, h.YHelpWindow, h.XSizeHelpMarge, h.YSizeHelpMarge) = (100, 50, 200, 150);
+        });
+        Add<Example>(Make("Example", 0, 0, 0), e => { e.style = new GUIStyle(); e.otherStyle = new GUIStyle(); });
+        Add<AppearDisappear_02>(Make("AppearDisappear", 0, 0, 0), a => { a.element = Make("Panel", 0, 0, 0); a.ActiveKey = "p"; });
+        Add<AppearDisappear_02>(Make("AppearDisappearTemp", 0, 0, 0), a =>
+        {
+            a.element = Make("Banner", 0, 0, 0);
+            a.ActiveKey = "b";
+            a.temp = true;
+            a.latence = 2;
+        });
     }
 
     static Type[] Scripts(string prefix) => typeof(TriggerText).Assembly.GetTypes()
