@@ -61,8 +61,9 @@ public static class Scenes
         avatar.AddComponent<Animation>();
         avatar.AddComponent<SimpleMove06_Anims>();
         Add<Vitesse>(Make("Vitesse", 0, 0, 0), v => v.joueur = player);
-        Make("Vessel", 60, 1, -30, "Vessel");
-        Box(Make("WaterTrig", -100, 1, -100, "WaterTrig"), 20, 10, 20, true);
+        var vessel = Make("Vessel", 60, 1, -30, "Vessel");
+        var waterTrig = Make("WaterTrig", -100, 10, -100, "WaterTrig");
+        Box(waterTrig, 20, 10, 20, true);
         var camera = Make("MainCamera", 0, 6, -6, "MainCamera");
         camera.AddComponent<Camera>();
         camera.AddComponent<Animation>();
@@ -70,6 +71,22 @@ public static class Scenes
         Add<CameraFollow>(Make("CameraFollow", 0, 0, 0), c => c.Target = player.transform);
         Add<PositionCheckTool>(Make("PositionCheckTool", 0, 0, 0), p => p.ObjectToCheck = player.transform);
         Hud(player);
+        Elevator(player);
+        Add<WaterSwimTrigger>(waterTrig, w => w.localPlayer = player.transform);
+        Pads();
+        var seat = Make("Seat", 60, 1, -30);
+        seat.transform.parent = vessel.transform;
+        Add<MoveVehicleMonoPlay>(seat, m =>
+        {
+            m.vehicleTagName = "Vessel";
+            (m.speed, m.rotateSpeed, m.verticalMag, m.controllerCenter, m.maxCamDistance) = (20, 3, 15, new Vector3(0, 0.5f, 0), 50);
+            (m.speedOff, m.rotateSpeedOff, m.verticalMagOff, m.controllerCenterOff, m.maxCamDistanceOff) = (10, 5, 10, Vector3.zero, 100);
+            (m.gravityOff, m.gravityFieldOff) = (10, true);
+        });
+        var cargo = Make("Cargo", 80, 1, -30);
+        var attach = Make("AttachTrigger", 80, 1, -30);
+        Box(attach, 6, 6, 6, true);
+        Add<AttachTrigger>(attach, a => { a.elementToAttach = cargo.transform; a.colorButton = Color.white; });
 
         DoorZones();
         var i = 0;
@@ -182,6 +199,44 @@ public static class Scenes
             a.temp = true;
             a.latence = 2;
         });
+    }
+
+    /// <summary>
+    /// An elevator at x = 50: its zero reference at the foot, one entrance trigger a floor (0 to 3,
+    /// 10 apart) and, on floor 2, a landing with a FloorTrigger above it.
+    /// </summary>
+    static void Elevator(GameObject player)
+    {
+        Make("Welcome", 50, 0, 5, "Welcome");
+        Make("ByeBye", 50, 0, 6, "ByeBye");
+        Make("ElevatorZeroReference", 50, 1, 0).AddComponent<ElevatorZeroReference>();
+        Add<ElevatorControlCenter_02>(player, e => (e.topFloorNumber, e.lowestfloorNumber, e.floorHeight) = (3, 0, 10));
+        for (int floor = 0; floor <= 3; floor++)
+        {
+            var entrance = Make("ElevatorFloor" + floor, 50, 1 + 10 * floor, 0);
+            Box(entrance, 4, 4, 4, true);
+            Add<ElevatorEntranceTrigger>(entrance, e => e.floorNumberYouAre = entrance.name.Substring(13));
+        }
+        Box(Make("Landing", 58, 20.5f, 0), 8, 1, 8, false);
+        Box(Make("FloorTrigger", 56, 22, 0), 4, 4, 4, true).gameObject.AddComponent<FloorTrigger>();
+    }
+
+    /// <summary>Teleport and page pads, by trigger and by mouse, and two passengers.</summary>
+    static void Pads()
+    {
+        int i = 0;
+        foreach (var name in new[] { "TeleportPad", "TeleportButton", "UrlPad", "UrlButton" })
+        {
+            var pad = Make(name, -60 - 10 * i, 1, 0);
+            var destination = Make(name + "Destination", -60 - 10 * i++, 1, 60);
+            Box(pad, 4, 4, 4, name.EndsWith("Pad"));
+            if (name.StartsWith("Teleport"))
+                Add<OnMouseTeleport>(pad, t => (t.destination, t.EnterWithMouse) = (destination.transform, name.EndsWith("Button")));
+            else
+                Add<OpenURL_ByMouseOrTrigger>(pad, t => (t.destination, t.EnterWithMouse, t.URL_ToOpen) =
+                    (destination.transform, name.EndsWith("Button"), "http://www.portal-pages.example/" + name));
+        }
+        for (i = 1; i <= 2; i++) Make("Passenger" + i, -200 - 5 * i, 1, 100, "passenger").AddComponent<CharacterController>();
     }
 
     static Type[] Scripts(string prefix) => typeof(TriggerText).Assembly.GetTypes()
