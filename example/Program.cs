@@ -9,7 +9,7 @@ public static class Program
 {
     public static void Main(string[] args)
     {
-        Host.Start(args.Length > 0 ? args[0] : "login", Scenes.Build);
+        Host.Start(args.Length > 0 ? args[0] : Scenes.Login, Scenes.Build);
         Host.Frame();
         string line;
         while ((line = Console.ReadLine()) != null)

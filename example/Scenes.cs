@@ -9,11 +9,13 @@ using UnityEngine.UI;
 /// </summary>
 public static class Scenes
 {
-    public const string Main = "MP03022014SPIRALLUG";
+    public const string Main = "MP03022014SPIRALLUG", Login = "login";
 
+    /// <summary>Builds the named level; any other name than these two is an empty level.</summary>
     public static void Build(string level)
     {
         if (level == Main) BuildMain();
+        if (level == Login) new GameObject("DB_LoginGUI").AddComponent<DB_LoginGUI>();
     }
 
     static GameObject Make(string name, float x, float y, float z, string tag = null)
@@ -83,6 +85,9 @@ public static class Scenes
             (m.speedOff, m.rotateSpeedOff, m.verticalMagOff, m.controllerCenterOff, m.maxCamDistanceOff) = (10, 5, 10, Vector3.zero, 100);
             (m.gravityOff, m.gravityFieldOff) = (10, true);
         });
+        var temple = Make("TeleportAllianceTemple", -60, 1, -60);
+        Box(temple, 4, 4, 4, true);
+        Add<TeleportAllianceTemple>(temple, t => t.destination = Make("TempleDestination", -60, 1, -120).transform);
         var cargo = Make("Cargo", 80, 1, -30);
         var attach = Make("AttachTrigger", 80, 1, -30);
         Box(attach, 6, 6, 6, true);

@@ -22,7 +22,8 @@ public abstract class Level : IDisposable
 
     static Level()
     {
-        foreach (var type in typeof(TriggerText).Assembly.GetTypes().Where(t => !t.ContainsGenericParameters))
+        var types = typeof(TriggerText).Assembly.GetTypes().Concat(typeof(SmartFoxClientAPI.SFSEvent).Assembly.GetTypes());
+        foreach (var type in types.Where(t => !t.ContainsGenericParameters))
         {
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             foreach (var field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
@@ -38,11 +39,21 @@ public abstract class Level : IDisposable
         Host.Start(level, Scenes.Build);
     }
 
-    public void Dispose() => Console.SetOut(console);
+    public virtual void Dispose() => Console.SetOut(console);
 
     protected void Run(params string[] commands)
     {
         foreach (var command in commands) Commands.Run(command, printed);
+    }
+
+    /// <summary>Runs frames until the condition holds, giving the server time to answer; five seconds at most.</summary>
+    protected static void RunUntil(Func<bool> condition)
+    {
+        for (int i = 0; i < 500 && !condition(); i++)
+        {
+            Host.Frame();
+            System.Threading.Thread.Sleep(10);
+        }
     }
 
     protected static GameObject Find(string name) => Host.Find(name);
