@@ -123,7 +123,7 @@ namespace UnityEngine
 
         internal static void EndFrame() { down.Clear(); up.Clear(); axes.Clear(); }
 
-        public static void Reset() { held.Clear(); EndFrame(); mousePosition = new Vector3(512, 384, 0); }
+        internal static void Reset() { held.Clear(); EndFrame(); mousePosition = new Vector3(512, 384, 0); }
     }
 }
 

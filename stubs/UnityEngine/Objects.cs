@@ -96,7 +96,7 @@ namespace UnityEngine
         public GameObject gameObject { get; internal set; }
         public override string name { get => gameObject.name; set => gameObject.name = value; }
         public Transform transform => gameObject.transform;
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
+        public string tag => gameObject.tag;
         public Animation animation => gameObject.animation;
         public Collider collider => gameObject.collider;
         public Rigidbody rigidbody => gameObject.rigidbody;
