@@ -116,7 +116,7 @@ public static class Commands
             case "where":
                 output.WriteLine($"{target.name} at {target.transform.position} facing {target.transform.eulerAngles}" + (target.active ? "" : " (inactive)"));
                 foreach (var script in Host.ScriptsOf(target))
-                    output.WriteLine($"  {script.GetType().Name}: " + string.Join(", ", script.GetType()
+                    output.WriteLine($"  {script.GetType().Name}{(script.enabled ? "" : " (disabled)")}: " + string.Join(", ", script.GetType()
                         .GetFields(BindingFlags.Instance | BindingFlags.Public).Select(f => $"{f.Name}={f.GetValue(script)}")));
                 return;
         }
