@@ -90,10 +90,7 @@ namespace UnityEngine
         }
     }
 
-    public class GUILayoutOption
-    {
-        internal float width;
-    }
+    public class GUILayoutOption { }
 
     /// <summary>Laid-out controls: recorded in order, inside the rect of the open area.</summary>
     public static class GUILayout
@@ -101,7 +98,7 @@ namespace UnityEngine
         static readonly Stack<Rect> areas = new Stack<Rect>();
         static Rect Here => areas.Count > 0 ? areas.Peek() : new Rect(0, 0, Screen.width, Screen.height);
 
-        public static GUILayoutOption Width(float width) => new GUILayoutOption { width = width };
+        public static GUILayoutOption Width(float width) => new GUILayoutOption();
 
         public static void BeginArea(Rect screenRect) => areas.Push(screenRect);
         public static void EndArea() { if (areas.Count > 0) areas.Pop(); }

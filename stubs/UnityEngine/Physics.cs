@@ -4,14 +4,11 @@ using System.Linq;
 
 namespace UnityEngine
 {
-    public class Collider : Component
+    public abstract class Collider : Component
     {
         public bool isTrigger { get; set; }
 
-        internal virtual (Vector3 min, Vector3 max) Bounds
-        {
-            get { Vector3 p = transform.position; return (p, p); }
-        }
+        internal abstract (Vector3 min, Vector3 max) Bounds { get; }
 
         internal static bool Overlap((Vector3 min, Vector3 max) a, (Vector3 min, Vector3 max) b) =>
             a.min.x <= b.max.x && a.max.x >= b.min.x && a.min.y <= b.max.y && a.max.y >= b.min.y
