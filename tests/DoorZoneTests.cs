@@ -70,4 +70,14 @@ public class DoorZoneTests : Level
         Assert.False(Find("GUITextEnter").GetComponent<GUITextEnter>().enabled);
         Assert.False(Find("GUITextExit").GetComponent<GUITextExit>().enabled);
     }
+
+    [Fact]
+    public void LeavingANumberedZonePlaysTheSharedExitPicture()
+    {
+        Put("Player", Where("TriggerText9"));
+        Run("wait 1");
+        Put("Player", new Vector3(0, 1, 0));
+        Run("wait 1");
+        Assert.True(Picture("GUITextExit").enabled);
+    }
 }

@@ -21,7 +21,7 @@ public class TriggerText2 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -55,7 +55,7 @@ public class TriggerText3 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -89,7 +89,7 @@ public class TriggerText4 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -123,7 +123,7 @@ public class TriggerText5 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -157,7 +157,7 @@ public class TriggerText6 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -191,7 +191,7 @@ public class TriggerText11 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -225,7 +225,7 @@ public class TriggerText12 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -259,7 +259,7 @@ public class TriggerText13 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -293,7 +293,7 @@ public class TriggerText14 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -327,7 +327,7 @@ public class TriggerText15 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -361,7 +361,7 @@ public class TriggerText16 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -395,7 +395,7 @@ public class TriggerText17 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -429,7 +429,7 @@ public class TriggerText18 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -463,7 +463,7 @@ public class TriggerText19 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -497,7 +497,7 @@ public class TriggerText20 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -531,7 +531,7 @@ public class TriggerText21 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -565,7 +565,7 @@ public class TriggerText22 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -599,7 +599,7 @@ public class TriggerText23 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -633,7 +633,7 @@ public class TriggerText24 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -667,7 +667,7 @@ public class TriggerText25 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -701,7 +701,7 @@ public class TriggerText26 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -735,7 +735,7 @@ public class TriggerText27 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -769,7 +769,7 @@ public class TriggerText28 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -803,7 +803,7 @@ public class TriggerText29 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -837,7 +837,7 @@ public class TriggerText30 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -871,7 +871,7 @@ public class TriggerText31 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -905,7 +905,7 @@ public class TriggerText32 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -939,7 +939,7 @@ public class TriggerText33 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -973,7 +973,7 @@ public class TriggerText34 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1007,7 +1007,7 @@ public class TriggerText35 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1041,7 +1041,7 @@ public class TriggerText36 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1075,7 +1075,7 @@ public class TriggerText37 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1109,7 +1109,7 @@ public class TriggerText38 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1143,7 +1143,7 @@ public class TriggerText39 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1177,7 +1177,7 @@ public class TriggerText40 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1211,7 +1211,7 @@ public class TriggerText41 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1245,7 +1245,7 @@ public class TriggerText42 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1279,7 +1279,7 @@ public class TriggerText43 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1313,7 +1313,7 @@ public class TriggerText44 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1347,7 +1347,7 @@ public class TriggerText45 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1381,7 +1381,7 @@ public class TriggerText46 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1415,7 +1415,7 @@ public class TriggerText47 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1449,7 +1449,7 @@ public class TriggerText48 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1483,7 +1483,7 @@ public class TriggerText49 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1517,7 +1517,7 @@ public class TriggerText50 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1551,7 +1551,7 @@ public class TriggerText51 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1585,7 +1585,7 @@ public class TriggerText52 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1619,7 +1619,7 @@ public class TriggerText53 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1653,7 +1653,7 @@ public class TriggerText54 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1687,7 +1687,7 @@ public class TriggerText55 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1721,7 +1721,7 @@ public class TriggerText56 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1755,7 +1755,7 @@ public class TriggerText57 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1789,7 +1789,7 @@ public class TriggerText58 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1823,7 +1823,7 @@ public class TriggerText60 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1857,7 +1857,7 @@ public class TriggerText61 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1891,7 +1891,7 @@ public class TriggerText62 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1925,7 +1925,7 @@ public class TriggerText63 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1959,7 +1959,7 @@ public class TriggerText64 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -1993,7 +1993,7 @@ public class TriggerText66 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2027,7 +2027,7 @@ public class TriggerText111 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2061,7 +2061,7 @@ public class TriggerText112 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2095,7 +2095,7 @@ public class TriggerText113 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2129,7 +2129,7 @@ public class TriggerText114 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2163,7 +2163,7 @@ public class TriggerText115 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2197,7 +2197,7 @@ public class TriggerText116 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2231,7 +2231,7 @@ public class TriggerText117 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2265,7 +2265,7 @@ public class TriggerText123 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2299,7 +2299,7 @@ public class TriggerText124 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2333,7 +2333,7 @@ public class TriggerText128 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2367,7 +2367,7 @@ public class TriggerText129 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2401,7 +2401,7 @@ public class TriggerText130 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2435,7 +2435,7 @@ public class TriggerText131 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2469,7 +2469,7 @@ public class TriggerText135 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2503,7 +2503,7 @@ public class TriggerText137 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2537,7 +2537,7 @@ public class TriggerText140 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2571,7 +2571,7 @@ public class TriggerText147 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2605,7 +2605,7 @@ public class TriggerText150 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2639,7 +2639,7 @@ public class TriggerText152 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2673,7 +2673,7 @@ public class TriggerText154 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2707,7 +2707,7 @@ public class TriggerText158 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2741,7 +2741,7 @@ public class TriggerText164 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2775,7 +2775,7 @@ public class TriggerText168 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2809,7 +2809,7 @@ public class TriggerText171 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2843,7 +2843,7 @@ public class TriggerText179 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2877,7 +2877,7 @@ public class TriggerText199 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2911,7 +2911,7 @@ public class TriggerText212 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2945,7 +2945,7 @@ public class TriggerText222 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -2979,7 +2979,7 @@ public class TriggerText223 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3013,7 +3013,7 @@ public class TriggerText235 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3047,7 +3047,7 @@ public class TriggerText263 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3081,7 +3081,7 @@ public class TriggerText283 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3115,7 +3115,7 @@ public class TriggerText300 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3149,7 +3149,7 @@ public class TriggerText313 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3183,7 +3183,7 @@ public class TriggerText326 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3217,7 +3217,7 @@ public class TriggerText333 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3251,7 +3251,7 @@ public class TriggerText360 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3285,7 +3285,7 @@ public class TriggerText390 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3319,7 +3319,7 @@ public class TriggerText412 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3353,7 +3353,7 @@ public class TriggerText424 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3387,7 +3387,7 @@ public class TriggerText555 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3421,7 +3421,7 @@ public class TriggerText601 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3455,7 +3455,7 @@ public class TriggerText602 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3489,7 +3489,7 @@ public class TriggerText603 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3523,7 +3523,7 @@ public class TriggerText604 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -3557,7 +3557,7 @@ public class TriggerText1117 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()

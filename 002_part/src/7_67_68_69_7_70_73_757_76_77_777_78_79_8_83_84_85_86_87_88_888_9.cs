@@ -37,7 +37,7 @@ public class TriggerText67 :MonoBehaviour
   // Every zone class reads the same GUITextExit.Dispo, so whether an exit is flagged depends on
   // one shared notice rather than on this zone.
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  /// <summary>
@@ -79,7 +79,7 @@ public class TriggerText68 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -113,7 +113,7 @@ public class TriggerText69 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -147,7 +147,7 @@ public class TriggerText7 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -181,7 +181,7 @@ public class TriggerText70 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -215,7 +215,7 @@ public class TriggerText73 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -249,7 +249,7 @@ public class TriggerText757 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -283,7 +283,7 @@ public class TriggerText76 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -317,7 +317,7 @@ public class TriggerText77 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -351,7 +351,7 @@ public class TriggerText777 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -385,7 +385,7 @@ public class TriggerText78 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -419,7 +419,7 @@ public class TriggerText79 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -453,7 +453,7 @@ public class TriggerText8 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -487,7 +487,7 @@ public class TriggerText83 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -521,7 +521,7 @@ public class TriggerText84 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -555,7 +555,7 @@ public class TriggerText85 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -589,7 +589,7 @@ public class TriggerText86 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -623,7 +623,7 @@ public class TriggerText87 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -657,7 +657,7 @@ public class TriggerText88 :MonoBehaviour
  public  void OnTriggerExit (Collider other)
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -691,7 +691,7 @@ public class TriggerText888 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()
@@ -725,7 +725,7 @@ public class TriggerText9 :MonoBehaviour
  public  void OnTriggerExit (Collider other) 
  {
   if(GUITextExit.Dispo == true)
-  ExitDoor =true;
+  TriggerText.ExitDoor =true;
  }
  
  public  void Update ()

@@ -17,7 +17,7 @@ public class TriggerText103 : MonoBehaviour {
 	
 	void OnTriggerExit(Collider other)
 	{
-		if(GUITextExit.Dispo==true)ExitDoor=true;
+		if(GUITextExit.Dispo==true)TriggerText.ExitDoor=true;
 	}
 	
 	void Update ()

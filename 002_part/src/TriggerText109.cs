@@ -22,7 +22,7 @@ public class TriggerText109 : UnityEngine.MonoBehaviour
     public virtual void OnTriggerExit(UnityEngine.Collider other)
     {
         bool expected = true;
-        if (GUITextExit.Dispo == expected) ExitDoor = true;
+        if (GUITextExit.Dispo == expected) TriggerText.ExitDoor = true;
     }
 
     public virtual void Update()

@@ -37,11 +37,11 @@ public class TriggerText90 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		// ExitDoor is only set here. Every TriggerText zone reads the same GUITextExit.Dispo.
+		// Raises the shared TriggerText.ExitDoor that GUITextExit reads. Every TriggerText zone reads the same GUITextExit.Dispo.
 		bool flag = true;
 		if (GUITextExit.Dispo == flag)
 		{
-			ExitDoor = true;
+			TriggerText.ExitDoor = true;
 		}
 	}
 

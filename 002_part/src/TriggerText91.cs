@@ -40,7 +40,7 @@ public class TriggerText91 : MonoBehaviour
 		bool flag = true;
 		if (GUITextExit.Dispo == flag)
 		{
-			ExitDoor = true;
+			TriggerText.ExitDoor = true;
 		}
 	}
 

@@ -39,7 +39,7 @@ public class TriggerText98 : MonoBehaviour
 		bool flag = true;
 		if (GUITextExit.Dispo == flag)
 		{
-			ExitDoor = true;
+			TriggerText.ExitDoor = true;
 		}
 	}
 

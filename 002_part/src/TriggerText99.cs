@@ -40,7 +40,7 @@ public class TriggerText99 : MonoBehaviour
 		bool flag = true;
 		if (GUITextExit.Dispo == flag)
 		{
-			ExitDoor = true;
+			TriggerText.ExitDoor = true;
 		}
 	}
 
