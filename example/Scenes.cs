@@ -139,11 +139,13 @@ public static class Scenes
 
     static GameObject Lights(string name) => Make(name + "Lights", 0, 10, 0);
 
-    static Slider Slider(GameObject canvas, string name, Action changed)
+    /// <summary>A slider holding its value as the scene does: loading it calls no On Value Changed.</summary>
+    static Slider Slider(GameObject canvas, string name, Action changed, float value)
     {
         var slider = Make(name, 0, 0, 0);
         slider.transform.parent = canvas.transform;
         var c = slider.AddComponent<Slider>();
+        c.value = value;
         c.onValueChanged += _ => changed();
         return c;
     }
@@ -181,14 +183,13 @@ public static class Scenes
         {
             Skies(s, "SkyboxSwitchSimple");
             s.canvas = canvas.GetComponent<Canvas>();
-            s.sliderR = Slider(canvas, "SliderR", s.AdjustAmbiantColor);
-            s.sliderG = Slider(canvas, "SliderG", s.AdjustAmbiantColor);
-            s.sliderB = Slider(canvas, "SliderB", s.AdjustAmbiantColor);
-            s.sliderVolume = Slider(canvas, "SliderVolume", s.AdjustVolume);
+            s.sliderR = Slider(canvas, "SliderR", s.AdjustAmbiantColor, 0.5f);
+            s.sliderG = Slider(canvas, "SliderG", s.AdjustAmbiantColor, 0.5f);
+            s.sliderB = Slider(canvas, "SliderB", s.AdjustAmbiantColor, 0.5f);
+            s.sliderVolume = Slider(canvas, "SliderVolume", s.AdjustVolume, 1);
+            s.fade = 1;
             (s.textValueR, s.textValueG, s.textValueB, s.textValueVolume) =
                 (Text(canvas, "TextValueR"), Text(canvas, "TextValueG"), Text(canvas, "TextValueB"), Text(canvas, "TextValueVolume"));
-            s.sliderR.value = s.sliderG.value = s.sliderB.value = 0.5f;
-            s.sliderVolume.value = 1;
         });
         Add<Help_SpiraleLug>(Make("Help_SpiraleLug", 0, 0, 0), h =>
         {

@@ -76,6 +76,8 @@ public class HudTests : Level
     [Fact]
     public void SkyboxSwitchCyclesFromAmbientStartAndMovesTheSlidersToThePreset()
     {
+        Run("frames 1");
+        Assert.Equal(new Color(0.5f, 0.5f, 0.5f, 0), RenderSettings.ambientLight);
         Run("click Time 3");
         Assert.Equal("Jour sky (SkyboxSwitchSimple)", Sky);
         Assert.Equal(0.9f, Script<Slider>("SliderG").value, 3);

@@ -41,6 +41,15 @@ public class LoginTests : Level
     }
 
     [Fact]
+    public void APortThatIsNotANumberLeavesTheConnectFormForAnotherTry()
+    {
+        Run("type 1 127.0.0.1", "type 2 abc", "click Connect", "frames 1");
+        Assert.True(Shows("Connect"));
+        Connect(server.Port);
+        Assert.True(Shows("Login"));
+    }
+
+    [Fact]
     public void AWrongPasswordShowsTheLoginErrorAndStays()
     {
         Connect(server.Port);

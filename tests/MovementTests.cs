@@ -56,11 +56,11 @@ public class MovementTests : Level
     }
 
     [Fact]
-    public void TheLastChildDecidesWhetherThePlayerIsAHumanoid()
+    public void AChildAfterTheAvatarLeavesThePlayerAHumanoid()
     {
         new GameObject("Seat").transform.parent = Find("Player").transform;
         Run("wait 1", "press up", "wait 0.5");
-        Assert.Equal("flyidle", Avatar);
+        Assert.Equal("walk", Avatar);
     }
 
     [Fact]
@@ -120,6 +120,14 @@ public class OrbitCameraTests : Level
         Put("Player", new Vector3(20, 1, 0));
         Run("frames 1");
         Assert.Equal(100, Distance, 1);
+    }
+
+    [Fact]
+    public void TheCameraKeepsTheYawItStartsWith()
+    {
+        Find("MainCamera").transform.eulerAngles = new Vector3(0, 30, 0);
+        Run("wait 1");
+        Assert.Equal(30, Find("MainCamera").transform.eulerAngles.y, 2);
     }
 
     [Fact]

@@ -114,6 +114,22 @@ public class WaterAndPadTests : Level
     }
 }
 
+public class EmptyPageTests : Level
+{
+    [Fact]
+    public void APageLeftEmptyOnlyMovesThePlayer()
+    {
+        Script<OpenURL_ByMouseOrTrigger>("UrlPad").URL_ToOpen = Script<OpenURL_ByMouseOrTrigger>("UrlButton").URL_ToOpen = "";
+        Run("wait 1");
+        Put("Player", Where("UrlPad"));
+        Run("wait 1.1");
+        Assert.Equal(Where("UrlPadDestination"), Where("Player"));
+        Run("mouse UrlButton", "wait 1.1");
+        Assert.Equal(Where("UrlButtonDestination"), Where("Player"));
+        Assert.DoesNotContain("OpenURL", printed.ToString());
+    }
+}
+
 public class VesselTests : Level
 {
     static Transform Cargo => Find("Cargo").transform;

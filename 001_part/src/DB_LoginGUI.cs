@@ -87,8 +87,8 @@ public class DB_LoginGUI : MonoBehaviour {
 			serverPort = GUI.TextField(new Rect(100, 146, 200, 23), serverPort, 25);
 			if(GUI.Button(new Rect(100, 176, 100, 24), "Connect") || (Event.current.type == EventType.keyDown && Event.current.character == '\n'))
 			{
+				smartFox.Connect(serverIP, Convert.ToInt32(serverPort));
 				connectionAttempt = true;
-				smartFox.Connect(serverIP, Convert.ToInt32(serverPort));				
 			}
 		}
 		else if(smartFox.IsConnected())

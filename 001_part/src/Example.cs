@@ -17,6 +17,6 @@ public class Example : MonoBehaviour {
 		GUILayout.Box("This is a box.");
 		
 		GUI.skin.horizontalScrollbar =otherStyle;
-		hSbarValue = GUILayout.HorizontalScrollbar(hSbarValue, 100.0f, 10.0f, 100.0f);
+		hSbarValue = GUILayout.HorizontalScrollbar(hSbarValue, 10.0f, 0.0f, 100.0f);
     }
 }

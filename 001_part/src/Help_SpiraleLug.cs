@@ -253,9 +253,10 @@ Enjoy !";
 						buttonName1 = "Aide";			// Mettre la langue appliquée ici.
 					help = false;
 				}
+				// The click's pass was laid out with the old state, so it ends here and the window
+				// is drawn from the next pass on.
+				GUIUtility.ExitGUI();
 			}
-			// Drawn in the same OnGUI pass as the button, so a click opens the window without
-			// waiting a frame.
 			if (help) {
 				// White for the text body; the button colour is restored after the window so the
 				// next frame's button is drawn blue again.

@@ -53,6 +53,7 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	bool   makingWayByArrows;
 	bool   makingWayByMouse;
 	bool   amISat;
+	bool   sitKeyDown;
 	Quaternion camRotation = Quaternion.identity;
 	Quaternion playRotation = Quaternion.identity;
 	CharacterController controller;
@@ -103,12 +104,12 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	
 	void CheckPlayerType()
 	{
-		// The last child decides, so the avatar counts as humanoid only when its final child is
-		// tagged "localAvatar"; with no children the check runs again every frame.
+		// Any child tagged "localAvatar" makes the avatar humanoid, whatever children follow it;
+		// with no children the check runs again every frame.
 		foreach (Transform child in transform) 
 		{
 			if(child.tag == "localAvatar")
-				humanoid					= true;
+				{ humanoid					= true; avatarTypeDone = true; break; }
 			else
 				humanoid					= false;
 			avatarTypeDone					= true;
@@ -119,6 +120,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	void Update () 
 	{
 		if(!avatarTypeDone)CheckPlayerType();
+		// Key-downs last one rendered frame, which may hold no fixed step: kept for the next one.
+		if(Input.GetKeyDown("x")) sitKeyDown = true;
 		
 		
 		if (controlableVessel)
@@ -168,7 +171,7 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 			
 			// "x" also means descend further down; right shift held stops sitting from firing on
 			// the same key.
-			if(grounded == true && amISat == false && Input.GetKeyDown("x") && !Input.GetKey("right shift"))
+			if(grounded == true && amISat == false && sitKeyDown && !Input.GetKey("right shift"))
 						{	
 							externalAnims = false;
 							StartLotus();	
@@ -201,10 +204,9 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 			
 			else
 			{
-				// Subtracts a lerped value instead of assigning one, so this eases the angles
-				// toward zero each step.
+				// Eases the pitch toward zero each step.
 				currentRotX -= Mathf.Lerp(rotationX, 0, Time.deltaTime * sensitivityX);
-				rotationY   -= Mathf.Lerp(rotationY, 0, Time.deltaTime * sensitivityY);
+				rotationY    = Mathf.Lerp(rotationY, 0, Time.deltaTime * sensitivityY);
 				currentRotZ -= Mathf.Lerp(rotationZ, 0, Time.deltaTime * sensitivityZ);
 			}       
 			
@@ -263,7 +265,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 			transform.Rotate(0, Input.GetAxis("Horizontal") * rotateSpeed, 0);
 			
 			
-			if(Input.GetKeyUp("space")) 
+			// Read as a state, not a key-up, so a release on a frame with no fixed step is not missed.
+			if(!Input.GetKey("space") && !Input.GetKey(KeyCode.JoystickButton0)) 
 					{
 						chrono = 0f;
 					}
@@ -343,7 +346,7 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 		if(controller.isGrounded == true && drivingVessel == false) gravityField = true;
 		
 		controller.Move(moveDirection * Time.deltaTime);
-		
+		sitKeyDown = false;
 		
 		// Levels pitch and roll toward zero a little each step, so tilt from mouse flight fades
 		// out.
@@ -375,20 +378,20 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	void Adjust360andClamp ()
 	{
 		// Only a single 360 is added or removed per call, so values must stay within one turn of
-		// the range.
-		if(rotationX < -360f)			rotationX += 360f;
-		else if(rotationX > 360f)		rotationX -= 360f;
+		// the range. The roll is read from the transform as 0 to 360, so it is folded to -180 to 180.
+		if(currentRotX < -360f)			currentRotX += 360f;
+		else if(currentRotX > 360f)		currentRotX -= 360f;
 		
 		if(rotationY < -360f)			rotationY += 360;
 		else if(rotationY > 360f)		rotationY -= 360f;
 		
-		if(rotationZ < -360f)			rotationZ += 360f;
-		else if(rotationZ > 360f)		rotationZ -= 360f;
+		if(currentRotZ < -180f)			currentRotZ += 360f;
+		else if(currentRotZ > 180f)		currentRotZ -= 360f;
 		
 		
-		rotationX                = Mathf.Clamp(rotationX, minimumX, maximumX);
+		currentRotX              = Mathf.Clamp(currentRotX, minimumX, maximumX);
 		rotationY                = Mathf.Clamp(rotationY, minimumY, maximumY);
-		rotationZ                = Mathf.Clamp(rotationZ, minimumZ, maximumZ);
+		currentRotZ              = Mathf.Clamp(currentRotZ, minimumZ, maximumZ);
 	}
 	
 	void GravityOff()

@@ -34,9 +34,8 @@ public class OpenURL_ByMouseOrTrigger : MonoBehaviour {
 						if(destination != null)
 							other.transform.position = destination.transform.position; 
 						
-						// An empty string passes this check, so an empty URL is still handed to
-						// the open call.
-						if(URL_ToOpen != null)
+						// An empty URL, as when the pad only teleports, opens nothing.
+						if(!string.IsNullOrEmpty(URL_ToOpen))
 									    {
 						                    // The web player cannot open pages directly, so it
 						                    // asks the hosting page's JavaScript to open a window.
@@ -76,7 +75,7 @@ public class OpenURL_ByMouseOrTrigger : MonoBehaviour {
 				if(destination != null)
 					player.transform.position = destination.transform.position; 
 				
-				if(URL_ToOpen != null)
+				if(!string.IsNullOrEmpty(URL_ToOpen))
 				    {
 	                    if (Application.isWebPlayer) 
 						{

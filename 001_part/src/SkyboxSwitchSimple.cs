@@ -18,8 +18,8 @@ public class SkyboxSwitchSimple : MonoBehaviour {
 	private int conteur;
 	
 	/// <summary>
-	/// A new Color() is all zero. Update writes this to the ambient light every frame, so it
-	/// overrides the preset colours set in OnGUI.
+	/// Fed from the sliders, from Start on. Update writes this to the ambient light every frame, so
+	/// it overrides the preset colours set in OnGUI.
 	/// </summary>
 	private Color ambiantColor = new Color ();
 	
@@ -65,6 +65,8 @@ public class SkyboxSwitchSimple : MonoBehaviour {
 	{
 		isSettingOff = true;
 		canvas.enabled = false;
+		StaticSwitches.HitWebScreen = false;
+		AdjustAmbiantColor();
 	
 	}
 	

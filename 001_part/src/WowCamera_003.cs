@@ -66,8 +66,8 @@ public class WowCamera_003 : MonoBehaviour
 	{
 		
 		Vector3 angles = transform.eulerAngles;
-        xDeg = angles.x;
-        yDeg = angles.y;
+        xDeg = angles.y;
+        yDeg = angles.x;
         currentDistance = distance;
         desiredDistance = distance;
         correctedDistance = distance;

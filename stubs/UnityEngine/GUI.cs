@@ -43,7 +43,12 @@ namespace UnityEngine
     {
         /// <summary>No control ever holds the mouse here.</summary>
         public static int hotControl => 0;
+
+        /// <summary>Ends the script's OnGUI pass here; the host lets the exception pass silently.</summary>
+        public static void ExitGUI() => throw new ExitGUIException();
     }
+
+    public class ExitGUIException : System.Exception { }
 
     public static class GUI
     {

@@ -169,7 +169,8 @@ namespace UnityEngine
             {
                 if (m.Invoke(b, args) is IEnumerator routine) b.StartCoroutine(routine);
             }
-            catch (TargetInvocationException e) { Report(e.InnerException); }
+            catch (TargetInvocationException e) when (e.InnerException is not ExitGUIException) { Report(e.InnerException); }
+            catch (TargetInvocationException) { }
             return true;
         }
 
