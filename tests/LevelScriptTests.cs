@@ -11,7 +11,7 @@ public class LevelScriptTests : Level
         var links = Host.Objects.Where(o => o.name.StartsWith("Launch")).Select(o => o.name).ToList();
         foreach (var link in links) Run("mouse " + link);
         Assert.Equal(25, links.Count);
-        Assert.Equal(links.Count, Regex.Matches(printed.ToString(), "OpenURL: (http://|file://|www\\.)").Count);
+        Assert.Equal(links.Count, Regex.Matches(printed.ToString(), "OpenURL: (http://|file://)").Count);
     }
 
     [Fact]

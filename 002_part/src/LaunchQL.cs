@@ -6,8 +6,8 @@ public class LaunchQL : MonoBehaviour
 {
 	public virtual void OnMouseDown()
 	{
-		// The URL has no scheme.
-		Application.OpenURL("www.wellbeing-portal.example");
+		// Opens the page in the browser on click.
+		Application.OpenURL("http://www.wellbeing-portal.example");
 	}
 
 	public virtual void Main()

@@ -9,11 +9,11 @@ public class LaunchStagesEnergy : MonoBehaviour
 		// JavaScript window.open for the web player, OpenURL otherwise.
 		if (Application.isWebPlayer)
 		{
-			Application.ExternalEval("window.open('www.workshops.example')");
+			Application.ExternalEval("window.open('http://www.workshops.example')");
 		}
 		else
 		{
-			Application.OpenURL("www.workshops.example");
+			Application.OpenURL("http://www.workshops.example");
 		}
 	}
 
