@@ -57,7 +57,7 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	Quaternion camRotation = Quaternion.identity;
 	Quaternion playRotation = Quaternion.identity;
 	CharacterController controller;
-	SimpleMove06_Anims script_00;
+	SimpleMove06_Anims anims;
 	GameObject controlableVessel;
 	public bool drivingVessel;
 	public bool drivingShuttle;
@@ -81,7 +81,7 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 		waterVolume          = GameObject.FindGameObjectWithTag("WaterTrig");
 		// Throws if no object is tagged "WaterTrig", so every scene using this script needs one.
 		swimCollider         = waterVolume.collider as BoxCollider;
-		script_00            = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
+		anims            = GetComponentInChildren<SimpleMove06_Anims>();
 		StaticSwitches.walking = true;
 	} 	
 	
@@ -92,7 +92,7 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 		Debug.Log(" Mav_UniversalMove_01, j'ai recu la demande d'initialisation");
 		controller = GetComponent<CharacterController>();
 		controlableVessel    = GameObject.FindGameObjectWithTag("Vessel");
-		script_00            = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
+		anims            = GetComponentInChildren<SimpleMove06_Anims>();
 	
 	} 
 	
@@ -413,8 +413,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 		if(humanoid==true){
 			// The coroutine is never started, so this call does not delay the animation.
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Idle();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Idle();
 		}
 	}
 	
@@ -422,8 +422,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Walk();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Walk();
 		}
 	}
 	
@@ -431,8 +431,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Run();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Run();
 		}
 	}
 		
@@ -440,8 +440,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Fly();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Fly();
 		}
 	}
 	
@@ -449,8 +449,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.FlyIdle();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.FlyIdle();
 		}
 	}
 	
@@ -458,8 +458,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Sit();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Sit();
 		}
 	}
 	
@@ -467,8 +467,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Lotus();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Lotus();
 		}
 	}
 	
@@ -476,8 +476,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.Swim();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.Swim();
 		}
 	}
 	
@@ -485,8 +485,8 @@ public class MAv_UniversalMove_01 : MonoBehaviour {
 	{
 		if(humanoid==true){
 			JustWait(0.01f);
-			SimpleMove06_Anims script_00             = (SimpleMove06_Anims) GetComponentInChildren(typeof(SimpleMove06_Anims));
-			if(script_00) script_00.SwimIdle();
+			SimpleMove06_Anims anims             = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims) anims.SwimIdle();
 		}
 	}
 	

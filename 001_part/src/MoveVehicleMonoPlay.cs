@@ -26,26 +26,26 @@ public class MoveVehicleMonoPlay : MonoBehaviour {
 	
 	bool seatBusy=false;
 	
-	WowCamera_003 scrpt;
+	WowCamera_003 wowCamera;
 	CharacterController controller;
 	MAv_UniversalMove_01 mavUnivMove;
-	SimpleMove06_Anims anim06;
+	SimpleMove06_Anims anims;
 	
 	GameObject localPlayer;
 	GameObject vehicle;
-	GameObject camera_01;
+	GameObject mainCamera;
 	
 	// Use this for initialization
 	void Start () 
 	{
 	
-		camera_01    =  GameObject.FindWithTag("MainCamera");
+		mainCamera    =  GameObject.FindWithTag("MainCamera");
 		localPlayer  =  GameObject.FindWithTag("Player");
-		controller  = localPlayer.GetComponent("CharacterController") as CharacterController;
-		mavUnivMove = localPlayer.GetComponent("MAv_UniversalMove_01") as MAv_UniversalMove_01;
+		controller  = localPlayer.GetComponent<CharacterController>();
+		mavUnivMove = localPlayer.GetComponent<MAv_UniversalMove_01>();
 		// Throws in Unity if vehicleTagName is empty or not a defined tag.
 		vehicle     = GameObject.FindWithTag(vehicleTagName);
-		scrpt        = camera_01.GetComponent("WowCamera_003") as WowCamera_003;
+		wowCamera        = mainCamera.GetComponent<WowCamera_003>();
 	}
 	
 	// Update is called once per frame
@@ -55,8 +55,8 @@ public class MoveVehicleMonoPlay : MonoBehaviour {
 		{
 			// Calls Lotus every frame while seated, so the sitting pose overrides whatever the
 			// movement script plays.
-			if(anim06 != null)  
-					{anim06.Lotus(); }
+			if(anims != null)  
+					{anims.Lotus(); }
 			
 			else   { print(" dans MoveVehicleMonoPlay, pas trouvé SimpleMove06_Anims"); }
 		}
@@ -69,7 +69,7 @@ public class MoveVehicleMonoPlay : MonoBehaviour {
 				localPlayer.transform.position  =  transform.position;
 				localPlayer.transform.rotation  =  transform.rotation;
 				seatBusy=true;
-				anim06 = localPlayer.GetComponentInChildren(typeof(SimpleMove06_Anims)) as SimpleMove06_Anims;
+				anims = localPlayer.GetComponentInChildren<SimpleMove06_Anims>();
 				// The vehicle then follows the player, who is the object actually moved by input.
 				transform.root.parent  =  localPlayer.transform;
 				controller.center   = controllerCenter;	
@@ -82,8 +82,8 @@ public class MoveVehicleMonoPlay : MonoBehaviour {
 					mavUnivMove.gravity          = 0;
 					mavUnivMove.gravityField     = false;
 				}
-				if(camera_01!=null){
-					scrpt.maxDistance = maxCamDistance;
+				if(mainCamera!=null){
+					wowCamera.maxDistance = maxCamDistance;
 				}	
 			}	
 	}
@@ -106,12 +106,12 @@ public class MoveVehicleMonoPlay : MonoBehaviour {
 					mavUnivMove.gravity          = gravityOff;
 					mavUnivMove.gravityField     = gravityFieldOff;
 				}
-				if(camera_01!=null){
-					scrpt.maxDistance = maxCamDistanceOff;
+				if(mainCamera!=null){
+					wowCamera.maxDistance = maxCamDistanceOff;
 				}	
 				seatBusy=false;
-				if(anim06 != null)  
-					anim06.FlyIdle();
+				if(anims != null)  
+					anims.FlyIdle();
 			}
 		
 	}

@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class Vitesse : MonoBehaviour {
 	public GameObject joueur;
-	SimpleMove06_Anims script_01; 
+	SimpleMove06_Anims anims; 
 	// Use this for initialization
 	void Start () {
 	

@@ -2,17 +2,17 @@ using UnityEngine;
 
 public class WaterSwimTrigger : MonoBehaviour {
 	public Transform localPlayer;
-	SimpleMove06_Anims script_00;
+	SimpleMove06_Anims anims;
 	MAv_UniversalMove_01 mavUnivMove;
-	GameObject camera_01;
-	WowCamera_003 camScrpt;
+	GameObject mainCamera;
+	WowCamera_003 wowCamera;
 	public float coll_Y;
 
 	void Start () {
-		SimpleMove06_Anims script_00 = GetComponentInChildren<SimpleMove06_Anims>();
+		SimpleMove06_Anims anims = GetComponentInChildren<SimpleMove06_Anims>();
 		mavUnivMove = localPlayer.GetComponent<MAv_UniversalMove_01>();
-		camera_01 = GameObject.FindWithTag("MainCamera");
-		camScrpt = camera_01.GetComponent<WowCamera_003>();
+		mainCamera = GameObject.FindWithTag("MainCamera");
+		wowCamera = mainCamera.GetComponent<WowCamera_003>();
 	}
 
  	// Update is called once per frame
@@ -26,7 +26,7 @@ public class WaterSwimTrigger : MonoBehaviour {
 			Debug.Log (" je devrais nager (swim) en avancant !");
 			StaticSwitches.swimming = true;
 			mavUnivMove.gravityField = false;
-			camScrpt.targetHeight = 1.0f;
+			wowCamera.targetHeight = 1.0f;
 		}
 	}
 	
@@ -45,10 +45,10 @@ public class WaterSwimTrigger : MonoBehaviour {
 			Debug.Log (" je passe en FlyIdlexxxx !");
 			StaticSwitches.swimming = false;
 			mavUnivMove.gravityField = true;
-			camScrpt.targetHeight = 3.5f;
-			script_00 = GetComponentInChildren<SimpleMove06_Anims>();
-			if(script_00){
-			script_00.FlyIdle();
+			wowCamera.targetHeight = 3.5f;
+			anims = GetComponentInChildren<SimpleMove06_Anims>();
+			if(anims){
+			anims.FlyIdle();
 		} 
 		}
 	}
