@@ -99,7 +99,7 @@ public class DB_LoginGUI : MonoBehaviour {
 			StaticSwitches.myName = username;
 			GUI.Label(new Rect(10, 218, 100, 100), loginErrorMessage);
 			GUI.Label(new Rect(10, 156, 100, 100), "Password: ");
-			password = GUI.PasswordField(new Rect(100, 156, 200, 23), password, "*"[0], 25);
+			password = GUI.PasswordField(new Rect(100, 156, 200, 23), password, '*', 25);
 			GUI.Label(new Rect(10, 300, 600, 100), errorLogin);
 			
 			if(GUI.Button(new Rect(100, 246, 100, 24), "Login") || (Event.current.type == EventType.keyDown && Event.current.character == '\n'))
@@ -207,7 +207,6 @@ public class DB_LoginGUI : MonoBehaviour {
 			break;
 			case "nwlg" :
 			SFSObject dbConnector = xmlData.GetObj("db");
-				int sizedb = dbConnector.Size();
 				for (int j =0; j < dbConnector.Size();j++)
 				{
 					int idA = int.Parse(dbConnector.GetObj("" +j).GetString("id"));

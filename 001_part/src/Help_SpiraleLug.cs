@@ -216,9 +216,6 @@ Good luck! You will visit beautiful sceneries , learn many interdimensional elem
 
 Enjoy !";
 
-	public Help_SpiraleLug () {
-	}
-	
 	void OnGUI() {
 
 		// Set each call because GUI.skin is global and other scripts' OnGUI may change it between

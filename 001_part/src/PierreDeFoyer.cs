@@ -39,9 +39,8 @@ public class PierreDeFoyer : MonoBehaviour {
 		GUI.skin  = gSkin;
 		
 		GUI.contentColor = Color.blue;
-		String myHome="Home";
 		if(StaticSwitches.Display == true && StaticSwitches.subscribe==false)
-						if(GUI.Button (new Rect (Screen.width - 50,Screen.height - 50,47,43) , myHome))
+						if(GUI.Button (new Rect (Screen.width - 50,Screen.height - 50,47,43) , "Home"))
 								{	if(StaticSwitches.switchGUI==false) StartCoroutine (GoHome());else StaticSwitches.alert=true;
 				// Sent on every Home click, even when the trip is refused; without a receiver
 				// SendMessage logs an error.

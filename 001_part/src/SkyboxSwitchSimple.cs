@@ -98,10 +98,7 @@ public class SkyboxSwitchSimple : MonoBehaviour {
 	int MakeCalcul(float number)
 	{
 		
-		int result;
-		float multiply = number*255;
-		result = (int)multiply;
-		return result;
+		return (int)(number*255);
 		
 	}
 	
