@@ -28,9 +28,9 @@ public class TriggerText2 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter2.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText2))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter2))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText2>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter2>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -62,9 +62,9 @@ public class TriggerText3 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter3.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText3))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter3))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText3>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter3>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -96,9 +96,9 @@ public class TriggerText4 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter4.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText4))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter4))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText4>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter4>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -130,9 +130,9 @@ public class TriggerText5 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter5.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText5))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter5))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText5>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter5>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -164,9 +164,9 @@ public class TriggerText6 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter6.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText6))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter6))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText6>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter6>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -198,9 +198,9 @@ public class TriggerText11 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter11.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText11))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter11))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText11>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter11>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -232,9 +232,9 @@ public class TriggerText12 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter12.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText12))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter12))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText12>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter12>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -266,9 +266,9 @@ public class TriggerText13 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter13.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText13))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter13))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText13>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter13>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -300,9 +300,9 @@ public class TriggerText14 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter14.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText14))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter14))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText14>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter14>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -334,9 +334,9 @@ public class TriggerText15 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter15.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText15))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter15))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText15>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter15>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -368,9 +368,9 @@ public class TriggerText16 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter16.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText16))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter16))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText16>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter16>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -402,9 +402,9 @@ public class TriggerText17 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter17.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText17))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter17))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText17>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter17>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -436,9 +436,9 @@ public class TriggerText18 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter18.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText18))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter18))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText18>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter18>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -470,9 +470,9 @@ public class TriggerText19 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter19.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText19))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter19))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText19>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter19>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -504,9 +504,9 @@ public class TriggerText20 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter20.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText20))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter20))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText20>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter20>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -538,9 +538,9 @@ public class TriggerText21 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter21.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText21))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter21))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText21>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter21>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -572,9 +572,9 @@ public class TriggerText22 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter22.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText22))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter22))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText22>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter22>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -606,9 +606,9 @@ public class TriggerText23 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter23.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText23))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter23))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText23>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter23>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -640,9 +640,9 @@ public class TriggerText24 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter24.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText24))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter24))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText24>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter24>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -674,9 +674,9 @@ public class TriggerText25 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter25.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText25))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter25))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText25>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter25>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -708,9 +708,9 @@ public class TriggerText26 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter26.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText26))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter26))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText26>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter26>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -742,9 +742,9 @@ public class TriggerText27 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter27.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText27))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter27))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText27>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter27>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -776,9 +776,9 @@ public class TriggerText28 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter28.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText28))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter28))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText28>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter28>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -810,9 +810,9 @@ public class TriggerText29 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter29.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText29))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter29))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText29>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter29>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -844,9 +844,9 @@ public class TriggerText30 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter30.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText30))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter30))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText30>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter30>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -878,9 +878,9 @@ public class TriggerText31 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter31.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText31))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter31))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText31>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter31>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -912,9 +912,9 @@ public class TriggerText32 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter32.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText32))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter32))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText32>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter32>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -946,9 +946,9 @@ public class TriggerText33 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter33.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText33))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter33))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText33>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter33>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -980,9 +980,9 @@ public class TriggerText34 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter34.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText34))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter34))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText34>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter34>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1014,9 +1014,9 @@ public class TriggerText35 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter35.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText35))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter35))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText35>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter35>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1048,9 +1048,9 @@ public class TriggerText36 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter36.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText36))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter36))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText36>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter36>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1082,9 +1082,9 @@ public class TriggerText37 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter37.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText37))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter37))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText37>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter37>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1116,9 +1116,9 @@ public class TriggerText38 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter38.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText38))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter38))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText38>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter38>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1150,9 +1150,9 @@ public class TriggerText39 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter39.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText39))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter39))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText39>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter39>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1184,9 +1184,9 @@ public class TriggerText40 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter40.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText40))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter40))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText40>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter40>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1218,9 +1218,9 @@ public class TriggerText41 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter41.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText41))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter41))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText41>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter41>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1252,9 +1252,9 @@ public class TriggerText42 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter42.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText42))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter42))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText42>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter42>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1286,9 +1286,9 @@ public class TriggerText43 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter43.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText43))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter43))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText43>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter43>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1320,9 +1320,9 @@ public class TriggerText44 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter44.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText44))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter44))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText44>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter44>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1354,9 +1354,9 @@ public class TriggerText45 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter45.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText45))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter45))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText45>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter45>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1388,9 +1388,9 @@ public class TriggerText46 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter46.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText46))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter46))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText46>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter46>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1422,9 +1422,9 @@ public class TriggerText47 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter47.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText47))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter47))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText47>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter47>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1456,9 +1456,9 @@ public class TriggerText48 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter48.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText48))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter48))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText48>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter48>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1490,9 +1490,9 @@ public class TriggerText49 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter49.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText49))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter49))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText49>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter49>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1524,9 +1524,9 @@ public class TriggerText50 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter50.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText50))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter50))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText50>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter50>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1558,9 +1558,9 @@ public class TriggerText51 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter51.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText51))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter51))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText51>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter51>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1592,9 +1592,9 @@ public class TriggerText52 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter52.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText52))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter52))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText52>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter52>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1626,9 +1626,9 @@ public class TriggerText53 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter53.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText53))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter53))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText53>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter53>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1660,9 +1660,9 @@ public class TriggerText54 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter54.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText54))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter54))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText54>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter54>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1694,9 +1694,9 @@ public class TriggerText55 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter55.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText55))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter55))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText55>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter55>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1728,9 +1728,9 @@ public class TriggerText56 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter56.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText56))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter56))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText56>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter56>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1762,9 +1762,9 @@ public class TriggerText57 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter57.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText57))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter57))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText57>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter57>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1796,9 +1796,9 @@ public class TriggerText58 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter58.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText58))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter58))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText58>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter58>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1830,9 +1830,9 @@ public class TriggerText60 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter60.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText60))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter60))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText60>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter60>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1864,9 +1864,9 @@ public class TriggerText61 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter61.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText61))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter61))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText61>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter61>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1898,9 +1898,9 @@ public class TriggerText62 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter62.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText62))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter62))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText62>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter62>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1932,9 +1932,9 @@ public class TriggerText63 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter63.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText63))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter63))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText63>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter63>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -1966,9 +1966,9 @@ public class TriggerText64 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter64.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText64))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter64))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText64>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter64>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2000,9 +2000,9 @@ public class TriggerText66 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter66.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText66))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter66))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText66>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter66>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2034,9 +2034,9 @@ public class TriggerText111 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter111.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText111))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter111))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText111>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter111>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2068,9 +2068,9 @@ public class TriggerText112 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter112.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText112))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter112))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText112>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter112>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2102,9 +2102,9 @@ public class TriggerText113 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter113.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText113))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter113))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText113>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter113>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2136,9 +2136,9 @@ public class TriggerText114 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter114.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText114))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter114))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText114>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter114>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2170,9 +2170,9 @@ public class TriggerText115 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter115.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText115))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter115))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText115>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter115>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2204,9 +2204,9 @@ public class TriggerText116 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter116.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText116))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter116))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText116>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter116>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2238,9 +2238,9 @@ public class TriggerText117 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter117.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText117))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter117))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText117>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter117>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2272,9 +2272,9 @@ public class TriggerText123 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter123.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText123))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter123))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText123>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter123>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2306,9 +2306,9 @@ public class TriggerText124 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter124.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText124))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter124))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText124>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter124>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2340,9 +2340,9 @@ public class TriggerText128 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter128.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText128))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter128))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText128>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter128>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2374,9 +2374,9 @@ public class TriggerText129 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter129.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText129))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter129))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText129>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter129>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2408,9 +2408,9 @@ public class TriggerText130 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter130.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText130))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter130))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText130>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter130>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2442,9 +2442,9 @@ public class TriggerText131 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter131.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText131))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter131))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText131>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter131>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2476,9 +2476,9 @@ public class TriggerText135 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter135.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText135))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter135))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText135>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter135>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2510,9 +2510,9 @@ public class TriggerText137 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter137.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText137))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter137))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText137>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter137>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2544,9 +2544,9 @@ public class TriggerText140 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter140.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText140))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter140))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText140>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter140>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2578,9 +2578,9 @@ public class TriggerText147 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter147.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText147))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter147))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText147>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter147>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2612,9 +2612,9 @@ public class TriggerText150 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter150.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText150))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter150))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText150>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter150>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2646,9 +2646,9 @@ public class TriggerText152 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter152.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText152))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter152))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText152>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter152>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2680,9 +2680,9 @@ public class TriggerText154 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter154.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText154))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter154))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText154>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter154>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2714,9 +2714,9 @@ public class TriggerText158 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter158.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText158))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter158))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText158>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter158>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2748,9 +2748,9 @@ public class TriggerText164 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter164.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText164))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter164))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText164>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter164>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2782,9 +2782,9 @@ public class TriggerText168 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter168.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText168))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter168))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText168>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter168>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2816,9 +2816,9 @@ public class TriggerText171 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter171.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText171))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter171))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText171>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter171>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2850,9 +2850,9 @@ public class TriggerText179 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter179.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText179))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter179))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText179>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter179>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2884,9 +2884,9 @@ public class TriggerText199 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter199.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText199))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter199))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText199>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter199>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2918,9 +2918,9 @@ public class TriggerText212 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter212.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText212))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter212))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText212>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter212>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2952,9 +2952,9 @@ public class TriggerText222 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter222.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText222))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter222))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText222>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter222>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -2986,9 +2986,9 @@ public class TriggerText223 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter223.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText223))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter223))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText223>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter223>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3020,9 +3020,9 @@ public class TriggerText235 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter235.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText235))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter235))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText235>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter235>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3054,9 +3054,9 @@ public class TriggerText263 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter263.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText263))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter263))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText263>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter263>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3088,9 +3088,9 @@ public class TriggerText283 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter283.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText283))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter283))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText283>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter283>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3122,9 +3122,9 @@ public class TriggerText300 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter300.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText300))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter300))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText300>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter300>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3156,9 +3156,9 @@ public class TriggerText313 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter313.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText313))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter313))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText313>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter313>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3190,9 +3190,9 @@ public class TriggerText326 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter326.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText326))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter326))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText326>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter326>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3224,9 +3224,9 @@ public class TriggerText333 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter333.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText333))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter333))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText333>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter333>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3258,9 +3258,9 @@ public class TriggerText360 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter360.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText360))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter360))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText360>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter360>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3292,9 +3292,9 @@ public class TriggerText390 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter390.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText390))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter390))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText390>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter390>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3326,9 +3326,9 @@ public class TriggerText412 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter412.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText412))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter412))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText412>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter412>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3360,9 +3360,9 @@ public class TriggerText424 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter424.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText424))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter424))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText424>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter424>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3394,9 +3394,9 @@ public class TriggerText555 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter555.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText555))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter555))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText555>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter555>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3428,9 +3428,9 @@ public class TriggerText601 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter601.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText601))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter601))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText601>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter601>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3462,9 +3462,9 @@ public class TriggerText602 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter602.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText602))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter602))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText602>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter602>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3496,9 +3496,9 @@ public class TriggerText603 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter603.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText603))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter603))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText603>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter603>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3530,9 +3530,9 @@ public class TriggerText604 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter604.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText604))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter604))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText604>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter604>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -3564,9 +3564,9 @@ public class TriggerText1117 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter1117.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText1117))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter1117))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText1117>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter1117>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }

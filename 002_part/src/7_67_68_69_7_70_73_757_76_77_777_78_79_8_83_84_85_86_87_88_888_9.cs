@@ -52,9 +52,9 @@ public class TriggerText67 :MonoBehaviour
   // component throws partway through and leaves the later lines undone.
   if (DesactiverApresUnPassage == true && GUITextEnter67.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText67))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter67))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText67>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter67>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -86,9 +86,9 @@ public class TriggerText68 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter68.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText68))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter68))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText68>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter68>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -120,9 +120,9 @@ public class TriggerText69 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter69.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText69))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter69))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText69>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter69>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -154,9 +154,9 @@ public class TriggerText7 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter7.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText7))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter7))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText7>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter7>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -188,9 +188,9 @@ public class TriggerText70 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter70.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText70))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter70))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText70>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter70>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -222,9 +222,9 @@ public class TriggerText73 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter73.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText73))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter73))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText73>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter73>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -256,9 +256,9 @@ public class TriggerText757 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter757.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText757))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter757))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText757>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter757>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -290,9 +290,9 @@ public class TriggerText76 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter76.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText76))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter76))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText76>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter76>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -324,9 +324,9 @@ public class TriggerText77 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter77.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText77))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter77))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText77>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter77>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -358,9 +358,9 @@ public class TriggerText777 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter777.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText777))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter777))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText777>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter777>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -392,9 +392,9 @@ public class TriggerText78 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter78.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText78))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter78))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText78>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter78>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -426,9 +426,9 @@ public class TriggerText79 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter79.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText79))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter79))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText79>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter79>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -460,9 +460,9 @@ public class TriggerText8 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter8.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText8))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter8))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText8>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter8>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -494,9 +494,9 @@ public class TriggerText83 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter83.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText83))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter83))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText83>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter83>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -528,9 +528,9 @@ public class TriggerText84 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter84.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText84))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter84))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText84>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter84>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -562,9 +562,9 @@ public class TriggerText85 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter85.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText85))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter85))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText85>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter85>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -596,9 +596,9 @@ public class TriggerText86 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter86.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText86))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter86))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText86>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter86>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -630,9 +630,9 @@ public class TriggerText87 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter87.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText87))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter87))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText87>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter87>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -664,9 +664,9 @@ public class TriggerText88 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter88.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText88))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter88))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText88>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter88>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -698,9 +698,9 @@ public class TriggerText888 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter888.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText888))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter888))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText888>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter888>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }
@@ -732,9 +732,9 @@ public class TriggerText9 :MonoBehaviour
  {
   if (DesactiverApresUnPassage == true && GUITextEnter9.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
   {
-   ((Behaviour)GetComponent(typeof(TriggerText9))).enabled = false;
-   ((Behaviour)GUITex1.GetComponent(typeof(GUITextEnter9))).enabled = false ;
-   ((Behaviour)GUITex2.GetComponent(typeof(GUITextExit))).enabled = false ;
+   GetComponent<TriggerText9>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter9>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
    }
 }
 }

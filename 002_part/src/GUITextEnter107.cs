@@ -85,7 +85,7 @@ public class GUITextEnter107 : MonoBehaviour
         // Cleared before the wait so later frames don't start a second Intro.
         TriggerText107.EnterDoor = false;
         Dispo = false;
-        yield return (object)new WaitForSeconds(WaitStart);
+        yield return new WaitForSeconds(WaitStart);
         base.GetComponent<GUITexture>().enabled = true;
         FadeInDoor = true;
         TimeLineDoor = true;
@@ -94,7 +94,7 @@ public class GUITextEnter107 : MonoBehaviour
     private IEnumerator TimeLife()
     {
         TimeLineDoor = false;
-        yield return (object)new WaitForSeconds(TimeLine);
+        yield return new WaitForSeconds(TimeLine);
         FadeOutDoor = true;
     }
 

@@ -15,9 +15,9 @@ public class GUITextEnter135 : MonoBehaviour
 	[NonSerialized]
 	public static bool OKPourDesactiv;
 	public float WaitStart;
-	public float DelayTimeFadeIn = (float)0.2f;
-	public float TimeLine = (float)4f;
-	public float DelayTimeFadeOut = (float)0.2f;
+	public float DelayTimeFadeIn = 0.2f;
+	public float TimeLine = 4f;
+	public float DelayTimeFadeOut = 0.2f;
 
 	public virtual  void  Update ()
 	{
@@ -38,7 +38,7 @@ public class GUITextEnter135 : MonoBehaviour
 			Color r_7;
 			GetComponent<GUITexture> ().color = (r_7 = r_5);
 		}
-		if (GetComponent<GUITexture> ().color.a > (float)0.5f)
+		if (GetComponent<GUITexture> ().color.a > 0.5f)
 		{
 			FadeInDoor = false;
 		}

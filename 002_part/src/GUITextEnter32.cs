@@ -44,14 +44,14 @@ public class GUITextEnter32 : MonoBehaviour
         if ((FadeInDoor ==bgs))
         {
             // At 0.2 per second from zero, alpha passes 0.5 after about 2.5 seconds.
-            a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + (DelayTimeFadeIn * Time.deltaTime);
-            b = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+            a = GetComponent<GUITexture>().color.a + (DelayTimeFadeIn * Time.deltaTime);
+            b = GetComponent<GUITexture>().color;
             float x;
             b.a = x = a;
             Color y;
-            ((GUITexture)GetComponent(typeof(GUITexture))).color = y = b;
+            GetComponent<GUITexture>().color = y = b;
         }
-        if (!(((GUITexture)GetComponent(typeof(GUITexture))).color.a <= 0.5f))
+        if (!(GetComponent<GUITexture>().color.a <= 0.5f))
         {
             FadeInDoor = false;
         }
@@ -63,15 +63,15 @@ public class GUITextEnter32 : MonoBehaviour
         // after the image appears.
         if (((FadeOutDoor ==bgs) && !FadeInDoor))
         {
-            g = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - (DelayTimeFadeOut * Time.deltaTime);
-            r = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+            g = GetComponent<GUITexture>().color.a - (DelayTimeFadeOut * Time.deltaTime);
+            r = GetComponent<GUITexture>().color;
             float bs;
             r.a = bs = g;
             Color by;
-            ((GUITexture)GetComponent(typeof(GUITexture))).color = by = r;
+            GetComponent<GUITexture>().color = by = r;
         }
         // Only a negative alpha ends the cycle; Fin resets it to 0 for the next run.
-        if (!(((GUITexture)GetComponent(typeof(GUITexture))).color.a >= 0))
+        if (!(GetComponent<GUITexture>().color.a >= 0))
         {
             FadeOutDoor = false;
             Fin();
@@ -83,7 +83,7 @@ public class GUITextEnter32 : MonoBehaviour
         TriggerText32.EnterDoor = false;
         Dispo = false;
         yield return new WaitForSeconds(WaitStart);
-        ((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+        GetComponent<GUITexture>().enabled = true;
         FadeInDoor = true;
         TimeLineDoor = true;
     }
@@ -98,12 +98,12 @@ public class GUITextEnter32 : MonoBehaviour
     public virtual void Fin()
     {
         int a =0;
-        Color b =((GUITexture)GetComponent(typeof(GUITexture))).color;
+        Color b =GetComponent<GUITexture>().color;
         float g;
         b.a = g = a;
         Color r;
-        ((GUITexture)GetComponent(typeof(GUITexture))).color = r = b;
-        ((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+        GetComponent<GUITexture>().color = r = b;
+        GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;
     }

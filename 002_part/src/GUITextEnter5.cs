@@ -38,13 +38,13 @@ public class GUITextEnter5 : MonoBehaviour
 		{
 			// At the default 0.2 per second, alpha climbs from 0 past 0.5 in about 2.5 seconds, at
 			// any frame rate.
-			float a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + DelayTimeFadeIn * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		if (((GUITexture)GetComponent(typeof(GUITexture))).color.a > 0.5f)
+		if (GetComponent<GUITexture>().color.a > 0.5f)
 		{
 			FadeInDoor = false;
 		}
@@ -57,13 +57,13 @@ public class GUITextEnter5 : MonoBehaviour
 		// If TimeLine ends before alpha passes 0.5, the fade-out waits for the fade-in to finish.
 		if (FadeOutDoor == true && !FadeInDoor)
 		{
-			float a2 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - DelayTimeFadeOut * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a2 = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a2;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a;
+		float a3 = GetComponent<GUITexture>().color.a;
 		// Fin puts alpha back to 0, so this fires once per cycle, in the frame alpha drops below
 		// zero.
 		if (!(a3 >= 0))
@@ -78,7 +78,7 @@ public class GUITextEnter5 : MonoBehaviour
 		TriggerText5.EnterDoor = false;
 		Dispo = false;
 		yield return new WaitForSeconds(WaitStart);
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+		GetComponent<GUITexture>().enabled = true;
 		FadeInDoor = true;
 		TimeLineDoor = true;
 	}
@@ -93,10 +93,10 @@ public class GUITextEnter5 : MonoBehaviour
 	public virtual void Fin()
 	{
 		int a = 0;
-		Color color = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+		Color color = GetComponent<GUITexture>().color;
 		color.a = a;
-		((GUITexture)GetComponent(typeof(GUITexture))).color = color;
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+		GetComponent<GUITexture>().color = color;
+		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;
 		OKPourDesactiv = true;
 	}

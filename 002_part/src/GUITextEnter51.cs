@@ -36,15 +36,15 @@ public class GUITextEnter51 : MonoBehaviour
 		{
 			// Fade-in starts from the texture's current alpha. At 0.2 per second, 0 to 0.5 takes
 			// about 2.5 seconds.
-			float a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + DelayTimeFadeIn * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
 		// Fade-in stops just past 0.5, so the held opacity is slightly above half, depending on
 		// the last frame's step.
-		if (((GUITexture)GetComponent(typeof(GUITexture))).color.a > 0.5f)
+		if (GetComponent<GUITexture>().color.a > 0.5f)
 		{
 			FadeInDoor = false;
 		}
@@ -56,13 +56,13 @@ public class GUITextEnter51 : MonoBehaviour
 
 		if (FadeOutDoor == true && !FadeInDoor)
 		{
-			float a2 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - DelayTimeFadeOut * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a2 = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a2;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a;
+		float a3 = GetComponent<GUITexture>().color.a;
 		// Fin resets alpha to 0, so this is false again next frame, and Fin runs only once per
 		// cycle.
 		if (!(a3 >= 0))
@@ -77,7 +77,7 @@ public class GUITextEnter51 : MonoBehaviour
 		TriggerText51.EnterDoor = false;
 		Dispo = false;
 		yield return new WaitForSeconds(WaitStart);
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+		GetComponent<GUITexture>().enabled = true;
 		FadeInDoor = true;
 		TimeLineDoor = true;
 	}
@@ -92,10 +92,10 @@ public class GUITextEnter51 : MonoBehaviour
 	public virtual void Fin()
 	{
 		int a = 0;
-		Color color = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+		Color color = GetComponent<GUITexture>().color;
 		color.a = a;
-		((GUITexture)GetComponent(typeof(GUITexture))).color = color;
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+		GetComponent<GUITexture>().color = color;
+		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;
 		OKPourDesactiv = true;
 	}

@@ -36,13 +36,13 @@ public class GUITextEnter52 : MonoBehaviour
 
 		if (FadeInDoor == true)
 		{
-			float a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + DelayTimeFadeIn * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		if (((GUITexture)GetComponent(typeof(GUITexture))).color.a > 0.5f)
+		if (GetComponent<GUITexture>().color.a > 0.5f)
 		{
 			FadeInDoor = false;
 		}
@@ -56,13 +56,13 @@ public class GUITextEnter52 : MonoBehaviour
 		{
 			// At the default 0.2 per second, alpha goes from just above 0.5 to below zero in about
 			// 2.5 seconds.
-			float a2 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - DelayTimeFadeOut * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a2 = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a2;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a;
+		float a3 = GetComponent<GUITexture>().color.a;
 		if (!(a3 >= 0))
 		{
 			FadeOutDoor = false;
@@ -75,7 +75,7 @@ public class GUITextEnter52 : MonoBehaviour
 		TriggerText52.EnterDoor = false;
 		Dispo = false;
 		yield return new WaitForSeconds(WaitStart);
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+		GetComponent<GUITexture>().enabled = true;
 		FadeInDoor = true;
 		TimeLineDoor = true;
 	}
@@ -92,10 +92,10 @@ public class GUITextEnter52 : MonoBehaviour
 		// Alpha is forced to 0 so the below-zero check in Update stops firing. Dispo reopens the
 		// trigger.
 		int a = 0;
-		Color color = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+		Color color = GetComponent<GUITexture>().color;
 		color.a = a;
-		((GUITexture)GetComponent(typeof(GUITexture))).color = color;
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+		GetComponent<GUITexture>().color = color;
+		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;
 		OKPourDesactiv = true;
 	}

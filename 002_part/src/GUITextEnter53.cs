@@ -34,13 +34,13 @@ public class GUITextEnter53 : MonoBehaviour
 
 		if (FadeInDoor == true)
 		{
-			float a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + DelayTimeFadeIn * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		if (((GUITexture)GetComponent(typeof(GUITexture))).color.a > 0.5f)
+		if (GetComponent<GUITexture>().color.a > 0.5f)
 		{
 			FadeInDoor = false;
 		}
@@ -54,13 +54,13 @@ public class GUITextEnter53 : MonoBehaviour
 
 		if (FadeOutDoor == true && !FadeInDoor)
 		{
-			float a2 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - DelayTimeFadeOut * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a2 = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a2;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a;
+		float a3 = GetComponent<GUITexture>().color.a;
 		// The check runs after this frame's fade-out step, so the picture hides in the same frame
 		// alpha goes negative.
 		if (!(a3 >= 0))
@@ -75,7 +75,7 @@ public class GUITextEnter53 : MonoBehaviour
 		TriggerText53.EnterDoor = false;
 		Dispo = false;
 		yield return new WaitForSeconds(WaitStart);
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+		GetComponent<GUITexture>().enabled = true;
 		FadeInDoor = true;
 		TimeLineDoor = true;
 	}
@@ -90,10 +90,10 @@ public class GUITextEnter53 : MonoBehaviour
 	public virtual void Fin()
 	{
 		int a = 0;
-		Color color = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+		Color color = GetComponent<GUITexture>().color;
 		color.a = a;
-		((GUITexture)GetComponent(typeof(GUITexture))).color = color;
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+		GetComponent<GUITexture>().color = color;
+		GetComponent<GUITexture>().enabled = false;
 		// OKPourDesactiv is only set here and never cleared in this class. It marks that at least
 		// one cycle has finished.
 		Dispo = true;

@@ -36,13 +36,13 @@ public class GUITextEnter54 : MonoBehaviour
 		{
 			// Fade-in begins at the current alpha. At 0.2 per second, reaching 0.5 from 0 takes
 			// about 2.5 seconds.
-			float a = ((GUITexture)GetComponent(typeof(GUITexture))).color.a + DelayTimeFadeIn * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		if (((GUITexture)GetComponent(typeof(GUITexture))).color.a > 0.5f)
+		if (GetComponent<GUITexture>().color.a > 0.5f)
 		{
 			FadeInDoor = false;
 		}
@@ -54,13 +54,13 @@ public class GUITextEnter54 : MonoBehaviour
 
 		if (FadeOutDoor == true && !FadeInDoor)
 		{
-			float a2 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a - DelayTimeFadeOut * Time.deltaTime;
-			Color color2 = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+			float a2 = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color2 = GetComponent<GUITexture>().color;
 			color2.a = a2;
-			((GUITexture)GetComponent(typeof(GUITexture))).color = color2;
+			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = ((GUITexture)GetComponent(typeof(GUITexture))).color.a;
+		float a3 = GetComponent<GUITexture>().color.a;
 		if (!(a3 >= 0))
 		{
 			FadeOutDoor = false;
@@ -73,7 +73,7 @@ public class GUITextEnter54 : MonoBehaviour
 		TriggerText54.EnterDoor = false;
 		Dispo = false;
 		yield return new WaitForSeconds(WaitStart);
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = true;
+		GetComponent<GUITexture>().enabled = true;
 		FadeInDoor = true;
 		TimeLineDoor = true;
 	}
@@ -88,10 +88,10 @@ public class GUITextEnter54 : MonoBehaviour
 	public virtual void Fin()
 	{
 		int a = 0;
-		Color color = ((GUITexture)GetComponent(typeof(GUITexture))).color;
+		Color color = GetComponent<GUITexture>().color;
 		color.a = a;
-		((GUITexture)GetComponent(typeof(GUITexture))).color = color;
-		((GUITexture)GetComponent(typeof(GUITexture))).enabled = false;
+		GetComponent<GUITexture>().color = color;
+		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;
 		OKPourDesactiv = true;
 	}

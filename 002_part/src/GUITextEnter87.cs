@@ -37,19 +37,19 @@ public class GUITextEnter87 : MonoBehaviour
         if (FadeInDoor == flag)
         {
             // At 0.2 per second from 0, alpha passes 0.5 after about 2.5 seconds.
-            float num = ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color.a + DelayTimeFadeIn*Time.deltaTime; color = ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color; float num2; color.a = num2 = num; UnityEngine.Color color2; ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color = color2 = color;
+            float num = GetComponent<GUITexture>().color.a + DelayTimeFadeIn*Time.deltaTime; color = GetComponent<GUITexture>().color; float num2; color.a = num2 = num; UnityEngine.Color color2; GetComponent<GUITexture>().color = color2 = color;
         }
-        if (!(((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color.a <= 0.500000f))
+        if (!(GetComponent<GUITexture>().color.a <= 0.500000f))
             FadeInDoor = false;
         if (TimeLineDoor == flag)
             StartCoroutine(TimeLife());
         if (FadeOutDoor == flag && !FadeInDoor)
         {
-            a = ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color.a - DelayTimeFadeOut*Time.deltaTime; color = ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color; float num3; color.a = num3 = a; UnityEngine.Color color3; ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color = color3 = color;
+            a = GetComponent<GUITexture>().color.a - DelayTimeFadeOut*Time.deltaTime; color = GetComponent<GUITexture>().color; float num3; color.a = num3 = a; UnityEngine.Color color3; GetComponent<GUITexture>().color = color3 = color;
         }
         // The run ends only once alpha dips below 0; Fin then sets exactly 0, so the next run
         // starts from 0.
-        if (!(((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color.a >= 0))
+        if (!(GetComponent<GUITexture>().color.a >= 0))
         {
             FadeOutDoor = false;
             Fin();
@@ -62,7 +62,7 @@ public class GUITextEnter87 : MonoBehaviour
         TriggerText87.EnterDoor = false;
         Dispo = false;
         yield return new WaitForSeconds(WaitStart);
-        ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).enabled = true;
+        GetComponent<GUITexture>().enabled = true;
         FadeInDoor = true;
         TimeLineDoor = true;
     }
@@ -76,8 +76,8 @@ public class GUITextEnter87 : MonoBehaviour
     }
     public virtual void Fin()
     {
-        int num = 0; UnityEngine.Color color = ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color; float num2; color.a = num2 = num; UnityEngine.Color color2; ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).color = color2 = color;
-        ((GUITexture) ((Component) this).GetComponent(typeof (GUITexture))).enabled = false;
+        int num = 0; UnityEngine.Color color = GetComponent<GUITexture>().color; float num2; color.a = num2 = num; UnityEngine.Color color2; GetComponent<GUITexture>().color = color2 = color;
+        GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;
     }

@@ -53,9 +53,9 @@ public class TriggerText90 : MonoBehaviour
 		// together.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter90.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText90)this.GetComponent(typeof(TriggerText90))).enabled = false;
-			((GUITextEnter90)this.GUITex1.GetComponent(typeof(GUITextEnter90))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText90>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter90>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 

@@ -51,9 +51,9 @@ public class TriggerText91 : MonoBehaviour
 		// GUITex1 and GUITex2 must be assigned or this throws.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter91.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText91)this.GetComponent(typeof(TriggerText91))).enabled = false;
-			((GUITextEnter91)this.GUITex1.GetComponent(typeof(GUITextEnter91))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText91>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter91>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 

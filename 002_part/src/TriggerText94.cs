@@ -50,9 +50,9 @@ public class TriggerText94 : MonoBehaviour
 		// a GUITextEnter94 and GUITex2 a GUITextExit.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter94.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText94)this.GetComponent(typeof(TriggerText94))).enabled = false;
-			((GUITextEnter94)this.GUITex1.GetComponent(typeof(GUITextEnter94))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText94>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter94>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 

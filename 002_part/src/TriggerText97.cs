@@ -50,9 +50,9 @@ public class TriggerText97 : MonoBehaviour
 		// reacts at once.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter97.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText97)this.GetComponent(typeof(TriggerText97))).enabled = false;
-			((GUITextEnter97)this.GUITex1.GetComponent(typeof(GUITextEnter97))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText97>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter97>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 

@@ -50,9 +50,9 @@ public class TriggerText98 : MonoBehaviour
 		// be wired in the inspector.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter98.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText98)this.GetComponent(typeof(TriggerText98))).enabled = false;
-			((GUITextEnter98)this.GUITex1.GetComponent(typeof(GUITextEnter98))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText98>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter98>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 

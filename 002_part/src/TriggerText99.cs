@@ -51,9 +51,9 @@ public class TriggerText99 : MonoBehaviour
 		// DesactiverApresUnPassage is set.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter99.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText99)this.GetComponent(typeof(TriggerText99))).enabled = false;
-			((GUITextEnter99)this.GUITex1.GetComponent(typeof(GUITextEnter99))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText99>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter99>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 

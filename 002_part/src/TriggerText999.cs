@@ -51,9 +51,9 @@ public class TriggerText999 : MonoBehaviour
 		// assigned textures.
 		if (this.DesactiverApresUnPassage == flag && GUITextEnter999.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
 		{
-			((TriggerText999)this.GetComponent(typeof(TriggerText999))).enabled = false;
-			((GUITextEnter999)this.GUITex1.GetComponent(typeof(GUITextEnter999))).enabled = false;
-			((GUITextExit)this.GUITex2.GetComponent(typeof(GUITextExit))).enabled = false;
+			this.GetComponent<TriggerText999>().enabled = false;
+			this.GUITex1.GetComponent<GUITextEnter999>().enabled = false;
+			this.GUITex2.GetComponent<GUITextExit>().enabled = false;
 		}
 	}
 
