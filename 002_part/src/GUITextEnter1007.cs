@@ -46,11 +46,9 @@ public class GUITextEnter1007 : UnityEngine.MonoBehaviour
             // At 0.2 alpha per second, going from 0 to past 0.5 takes about 2.5 seconds at any
             // frame rate.
             float fadeInAlpha = this.GetComponent<UnityEngine.GUITexture>().color.a + this.DelayTimeFadeIn * UnityEngine.Time.deltaTime;
-            UnityEngine.Component fadeInSource = this.GetComponent(typeof(UnityEngine.GUITexture));
-            fadeInColor = fadeInSource.GetComponent<UnityEngine.GUITexture>().color;
+            fadeInColor = this.GetComponent<UnityEngine.GUITexture>().color;
             fadeInColor.a = fadeInAlpha;
-            UnityEngine.Component fadeInTarget = this.GetComponent(typeof(UnityEngine.GUITexture));
-            fadeInTarget.GetComponent<UnityEngine.GUITexture>().color = fadeInColor;
+            this.GetComponent<UnityEngine.GUITexture>().color = fadeInColor;
         }
         if (this.GetComponent<UnityEngine.GUITexture>().color.a > 0.5f)
         {
@@ -65,11 +63,9 @@ public class GUITextEnter1007 : UnityEngine.MonoBehaviour
         {
             UnityEngine.Color fadeOutColor;
             float fadeOutAlpha = this.GetComponent<UnityEngine.GUITexture>().color.a - this.DelayTimeFadeOut * UnityEngine.Time.deltaTime;
-            UnityEngine.Component fadeOutSource = this.GetComponent(typeof(UnityEngine.GUITexture));
-            fadeOutColor = fadeOutSource.GetComponent<UnityEngine.GUITexture>().color;
+            fadeOutColor = this.GetComponent<UnityEngine.GUITexture>().color;
             fadeOutColor.a = fadeOutAlpha;
-            UnityEngine.Component fadeOutTarget = this.GetComponent(typeof(UnityEngine.GUITexture));
-            fadeOutTarget.GetComponent<UnityEngine.GUITexture>().color = fadeOutColor;
+            this.GetComponent<UnityEngine.GUITexture>().color = fadeOutColor;
         }
         if (this.GetComponent<UnityEngine.GUITexture>().color.a < 0)
         {
@@ -85,8 +81,7 @@ public class GUITextEnter1007 : UnityEngine.MonoBehaviour
         TriggerText1007.EnterDoor = false;
         Dispo = false;
         yield return new UnityEngine.WaitForSeconds(this.WaitStart);
-        UnityEngine.Component texture = this.GetComponent(typeof(UnityEngine.GUITexture));
-        texture.GetComponent<UnityEngine.GUITexture>().enabled = true;
+        this.GetComponent<UnityEngine.GUITexture>().enabled = true;
         this.FadeInDoor = true;
         this.TimeLineDoor = true;
     }
@@ -101,16 +96,12 @@ public class GUITextEnter1007 : UnityEngine.MonoBehaviour
 
     public virtual void Fin()
     {
-        int transparent = 0;
         UnityEngine.Color color = this.GetComponent<UnityEngine.GUITexture>().color;
         // Alpha must end at exactly 0: a negative value would make Update call Fin on every frame,
         // and the next fade-in starts from here.
-        float alpha = transparent;
-        color.a = alpha;
-        UnityEngine.Component colorTarget = this.GetComponent(typeof(UnityEngine.GUITexture));
-        colorTarget.GetComponent<UnityEngine.GUITexture>().color = color;
-        UnityEngine.Component enabledTarget = this.GetComponent(typeof(UnityEngine.GUITexture));
-        enabledTarget.GetComponent<UnityEngine.GUITexture>().enabled = false;
+        color.a = 0;
+        this.GetComponent<UnityEngine.GUITexture>().color = color;
+        this.GetComponent<UnityEngine.GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;
     }

@@ -37,19 +37,16 @@ public class GUITextEnter108 : MonoBehaviour
 
     private void Update()
     {
-        bool flag = true;
-        if (TriggerText108.EnterDoor == flag && Dispo == flag)
+        if (TriggerText108.EnterDoor == true && Dispo == true)
         {
             StartCoroutine(Intro());
         }
-        if (FadeInDoor == flag)
+        if (FadeInDoor == true)
         {
             float a = base.GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
             Color color = base.GetComponent<GUITexture>().color;
-            float num2;
-            color.a = num2 = a;
-            Color color2;
-            base.GetComponent<GUITexture>().color = color2 = color;
+            color.a = a;
+            base.GetComponent<GUITexture>().color = color;
         }
         // Fade-in ends once alpha passes 0.5; from 0 at the default 0.2 per second that is about
         // 2.5 s.
@@ -57,20 +54,18 @@ public class GUITextEnter108 : MonoBehaviour
         {
             FadeInDoor = false;
         }
-        if (TimeLineDoor == flag)
+        if (TimeLineDoor == true)
         {
             // TimeLife clears TimeLineDoor at once, so only one timer runs; TimeLine counts from
             // fade-in start.
             StartCoroutine(TimeLife());
         }
-        if (FadeOutDoor == flag && !FadeInDoor)
+        if (FadeOutDoor == true && !FadeInDoor)
         {
             float num3 = base.GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
             Color color3 = base.GetComponent<GUITexture>().color;
-            float num5;
-            color3.a = num5 = num3;
-            Color color4;
-            base.GetComponent<GUITexture>().color = color4 = color3;
+            color3.a = num3;
+            base.GetComponent<GUITexture>().color = color3;
         }
         // Alpha must drop below zero; Fin resets it to 0 for the next showing.
         if (!(base.GetComponent<GUITexture>().color.a >= 0f))
@@ -100,12 +95,9 @@ public class GUITextEnter108 : MonoBehaviour
 
     private void Fin()
     {
-        int a = 0;
         Color color = base.GetComponent<GUITexture>().color;
-        float num;
-        color.a = num = a;
-        Color color2;
-        base.GetComponent<GUITexture>().color = color2 = color;
+        color.a = 0;
+        base.GetComponent<GUITexture>().color = color;
         base.GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;

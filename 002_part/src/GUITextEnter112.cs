@@ -29,12 +29,10 @@ public class GUITextEnter112 : MonoBehaviour
         if (FadeInDoor)
         {
             float a = GetComponent<GUITexture>().color.a;
-            float fadeInSpeed = DelayTimeFadeIn;
-            float deltaTime = Time.deltaTime;
             Color color = GetComponent<GUITexture>().color;
             // DelayTimeFadeIn is alpha gained per second. At 0.2, rising from 0 past 0.5 takes
             // about 2.5 s.
-            color.a = a + fadeInSpeed * deltaTime;
+            color.a = a + DelayTimeFadeIn * Time.deltaTime;
             GetComponent<GUITexture>().color = color;
         }
         if (!(GetComponent<GUITexture>().color.a <= 0.5f))
@@ -50,10 +48,8 @@ public class GUITextEnter112 : MonoBehaviour
         if (FadeOutDoor && !FadeInDoor)
         {
             float a2 = GetComponent<GUITexture>().color.a;
-            float fadeOutSpeed = DelayTimeFadeOut;
-            float deltaTime2 = Time.deltaTime;
             Color color2 = GetComponent<GUITexture>().color;
-            color2.a = a2 - fadeOutSpeed * deltaTime2;
+            color2.a = a2 - DelayTimeFadeOut * Time.deltaTime;
             GetComponent<GUITexture>().color = color2;
         }
         if (!(GetComponent<GUITexture>().color.a >= 0f))

@@ -33,10 +33,8 @@ public class GUITextEnter130 : MonoBehaviour
 			// about 2.5 s.
 			float r_4 = GetComponent<GUITexture> ().color.a + DelayTimeFadeIn * Time.deltaTime;
 			Color r_5 = GetComponent<GUITexture> ().color;
-			float r_6;
-			r_5.a = (r_6 = r_4);
-			Color r_7;
-			GetComponent<GUITexture> ().color = (r_7 = r_5);
+			r_5.a = r_4;
+			GetComponent<GUITexture> ().color = r_5;
 		}
 		if (GetComponent<GUITexture> ().color.a > 0.5f)
 		{
@@ -52,10 +50,8 @@ public class GUITextEnter130 : MonoBehaviour
 		{
 			float r_14 = GetComponent<GUITexture> ().color.a - DelayTimeFadeOut * Time.deltaTime;
 			Color r_15 = GetComponent<GUITexture> ().color;
-			float r_16;
-			r_15.a = (r_16 = r_14);
-			Color r_17;
-			GetComponent<GUITexture> ().color = (r_17 = r_15);
+			r_15.a = r_14;
+			GetComponent<GUITexture> ().color = r_15;
 		}
 		if (GetComponent<GUITexture> ().color.a < 0)
 		{
@@ -84,12 +80,9 @@ public class GUITextEnter130 : MonoBehaviour
 	public virtual  void  Fin ()
 	{
 		// Alpha goes back to 0 so the next run fades in from clear.
-		int r_0 = 0;
 		Color r_1 = GetComponent<GUITexture> ().color;
-		float r_2;
-		r_1.a = (r_2 = r_0);
-		Color r_3;
-		GetComponent<GUITexture> ().color = (r_3 = r_1);
+		r_1.a = 0;
+		GetComponent<GUITexture> ().color = r_1;
 		GetComponent<GUITexture> ().enabled = false;
 		Dispo = true;
 		OKPourDesactiv = true;

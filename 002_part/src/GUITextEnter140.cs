@@ -85,10 +85,8 @@ public class GUITextEnter140 : MonoBehaviour
 
     public virtual void Fin()
     {
-        int num = 0;
         Color color = gameObject.GetComponent<GUITexture>().color;
-        float a = num;
-        color.a = a;
+        color.a = 0;
         gameObject.GetComponent<GUITexture>().color = color;
         gameObject.GetComponent<GUITexture>().enabled = false;
         Dispo = true;

@@ -111,9 +111,8 @@ IEnumerator TimeLife()
 void Fin()
 	{
 	
-	int color = 0;
 	Color linearColor = GetComponent<GUITexture>().color;
-	linearColor.a = color;
+	linearColor.a = 0;
 	GetComponent<GUITexture>().color = linearColor;	
 		
 	GetComponent<GUITexture>().enabled = false;

@@ -33,42 +33,37 @@ public class GUITextEnter313 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool bgs =true;
         // Intro clears both flags before its first yield, so one entry starts one Intro.
-        if (((TriggerText313.EnterDoor ==bgs) && (Dispo ==bgs)))
+        if (((TriggerText313.EnterDoor ==true) && (Dispo ==true)))
             StartCoroutine_Auto(Intro());
         float a;
         Color b;
         float g;
         Color r;
-        if ((FadeInDoor ==bgs))
+        if ((FadeInDoor ==true))
         {
             // At 0.2 per second from zero, alpha passes 0.5 after about 2.5 seconds.
             a = GetComponent<GUITexture>().color.a + (DelayTimeFadeIn * Time.deltaTime);
             b = GetComponent<GUITexture>().color;
-            float x;
-            b.a = x = a;
-            Color y;
-            GetComponent<GUITexture>().color = y = b;
+            b.a = a;
+            GetComponent<GUITexture>().color = b;
         }
         if (!(GetComponent<GUITexture>().color.a <= 0.5f))
         {
             FadeInDoor = false;
         }
-        if ((TimeLineDoor ==bgs))
+        if ((TimeLineDoor ==true))
         {
             StartCoroutine_Auto(TimeLife());
         }
         // The hold timer starts with the fade-in, so with defaults the fade-out begins 4 seconds
         // after the image appears.
-        if (((FadeOutDoor ==bgs) && !FadeInDoor))
+        if (((FadeOutDoor ==true) && !FadeInDoor))
         {
             g = GetComponent<GUITexture>().color.a - (DelayTimeFadeOut * Time.deltaTime);
             r = GetComponent<GUITexture>().color;
-            float bs;
-            r.a = bs = g;
-            Color by;
-            GetComponent<GUITexture>().color = by = r;
+            r.a = g;
+            GetComponent<GUITexture>().color = r;
         }
         // Only a negative alpha ends the cycle; Fin resets it to 0 for the next run.
         if (!(GetComponent<GUITexture>().color.a >= 0))
@@ -97,12 +92,9 @@ public class GUITextEnter313 : MonoBehaviour
 
     public virtual void Fin()
     {
-        int a =0;
         Color b =GetComponent<GUITexture>().color;
-        float g;
-        b.a = g = a;
-        Color r;
-        GetComponent<GUITexture>().color = r = b;
+        b.a = 0;
+        GetComponent<GUITexture>().color = b;
         GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;

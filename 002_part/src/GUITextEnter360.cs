@@ -96,9 +96,8 @@ public static bool OKPourDesactiv;
 	
 	public void Fin ()
 	{
-	int FO2 = 0;
 	Color FadeOUT2 = GetComponent<GUITexture>().color;
-	FadeOUT2.a = FO2;
+	FadeOUT2.a = 0;
 	GetComponent<GUITexture>().color = FadeOUT2;
 	GetComponent<GUITexture>().enabled = false;
 	Dispo = true;

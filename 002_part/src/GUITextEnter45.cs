@@ -32,9 +32,8 @@ public class GUITextEnter45 : MonoBehaviour
     public virtual void Fin()
     {
         Color textureColor = base.GetComponent<GUITexture>().color;
-        int num2 = 0;
         // Exact 0 lets the next fade-in start from zero and stops Update calling Fin again.
-        textureColor.a = num2;
+        textureColor.a = 0;
         base.GetComponent<GUITexture>().color = textureColor;
         base.GetComponent<GUITexture>().enabled = false;
         Dispo = true;

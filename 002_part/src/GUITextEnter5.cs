@@ -63,10 +63,9 @@ public class GUITextEnter5 : MonoBehaviour
 			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = GetComponent<GUITexture>().color.a;
 		// Fin puts alpha back to 0, so this fires once per cycle, in the frame alpha drops below
 		// zero.
-		if (!(a3 >= 0))
+		if (!(GetComponent<GUITexture>().color.a >= 0))
 		{
 			FadeOutDoor = false;
 			Fin();
@@ -92,9 +91,8 @@ public class GUITextEnter5 : MonoBehaviour
 
 	public virtual void Fin()
 	{
-		int a = 0;
 		Color color = GetComponent<GUITexture>().color;
-		color.a = a;
+		color.a = 0;
 		GetComponent<GUITexture>().color = color;
 		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;

@@ -65,10 +65,9 @@ public class GUITextEnter50 : MonoBehaviour
 			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = GetComponent<GUITexture>().color.a;
 		// This check comes after the fade-out step, so Fin runs in the same frame alpha goes
 		// negative.
-		if (!(a3 >= 0))
+		if (!(GetComponent<GUITexture>().color.a >= 0))
 		{
 			FadeOutDoor = false;
 			Fin();
@@ -94,9 +93,8 @@ public class GUITextEnter50 : MonoBehaviour
 
 	public virtual void Fin()
 	{
-		int a = 0;
 		Color color = GetComponent<GUITexture>().color;
-		color.a = a;
+		color.a = 0;
 		GetComponent<GUITexture>().color = color;
 		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;

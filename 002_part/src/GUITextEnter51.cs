@@ -62,10 +62,9 @@ public class GUITextEnter51 : MonoBehaviour
 			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = GetComponent<GUITexture>().color.a;
 		// Fin resets alpha to 0, so this is false again next frame, and Fin runs only once per
 		// cycle.
-		if (!(a3 >= 0))
+		if (!(GetComponent<GUITexture>().color.a >= 0))
 		{
 			FadeOutDoor = false;
 			Fin();
@@ -91,9 +90,8 @@ public class GUITextEnter51 : MonoBehaviour
 
 	public virtual void Fin()
 	{
-		int a = 0;
 		Color color = GetComponent<GUITexture>().color;
-		color.a = a;
+		color.a = 0;
 		GetComponent<GUITexture>().color = color;
 		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;

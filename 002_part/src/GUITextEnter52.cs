@@ -62,8 +62,7 @@ public class GUITextEnter52 : MonoBehaviour
 			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = GetComponent<GUITexture>().color.a;
-		if (!(a3 >= 0))
+		if (!(GetComponent<GUITexture>().color.a >= 0))
 		{
 			FadeOutDoor = false;
 			Fin();
@@ -91,9 +90,8 @@ public class GUITextEnter52 : MonoBehaviour
 	{
 		// Alpha is forced to 0 so the below-zero check in Update stops firing. Dispo reopens the
 		// trigger.
-		int a = 0;
 		Color color = GetComponent<GUITexture>().color;
-		color.a = a;
+		color.a = 0;
 		GetComponent<GUITexture>().color = color;
 		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;

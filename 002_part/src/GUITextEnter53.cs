@@ -60,10 +60,9 @@ public class GUITextEnter53 : MonoBehaviour
 			GetComponent<GUITexture>().color = color2;
 		}
 
-		float a3 = GetComponent<GUITexture>().color.a;
 		// The check runs after this frame's fade-out step, so the picture hides in the same frame
 		// alpha goes negative.
-		if (!(a3 >= 0))
+		if (!(GetComponent<GUITexture>().color.a >= 0))
 		{
 			FadeOutDoor = false;
 			Fin();
@@ -89,9 +88,8 @@ public class GUITextEnter53 : MonoBehaviour
 
 	public virtual void Fin()
 	{
-		int a = 0;
 		Color color = GetComponent<GUITexture>().color;
-		color.a = a;
+		color.a = 0;
 		GetComponent<GUITexture>().color = color;
 		GetComponent<GUITexture>().enabled = false;
 		// OKPourDesactiv is only set here and never cleared in this class. It marks that at least

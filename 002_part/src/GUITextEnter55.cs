@@ -66,8 +66,7 @@ public class GUITextEnter55 : MonoBehaviour
 
 		// Fin sets alpha to 0, so this check fires once, in the first frame alpha falls below
 		// zero.
-		float a3 = GetComponent<GUITexture>().color.a;
-		if (!(a3 >= 0))
+		if (!(GetComponent<GUITexture>().color.a >= 0))
 		{
 			FadeOutDoor = false;
 			Fin();
@@ -94,9 +93,8 @@ public class GUITextEnter55 : MonoBehaviour
 
 	public virtual void Fin()
 	{
-		int a = 0;
 		Color color = GetComponent<GUITexture>().color;
-		color.a = a;
+		color.a = 0;
 		GetComponent<GUITexture>().color = color;
 		GetComponent<GUITexture>().enabled = false;
 		Dispo = true;

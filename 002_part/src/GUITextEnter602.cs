@@ -19,19 +19,18 @@ public class GUITextEnter602 : MonoBehaviour
 	public static bool Dispo = true;
 
 	public virtual void Update (){
-		bool bgs = true;
-		if (TriggerText602.EnterDoor==bgs && Dispo ==bgs)
+		if (TriggerText602.EnterDoor==true && Dispo ==true)
 			StartCoroutine(Intro());
 
 
-		if(FadeInDoor ==bgs)
+		if(FadeInDoor ==true)
 		{ Color c = GetComponent<GUITexture>().color; c.a += DelayTimeFadeIn*Time.deltaTime;GetComponent<GUITexture>().color=c;}
 		// Fade-in ends once alpha passes 0.5; from zero at the default 0.2 per second that takes
 		// about 2.5 seconds.
 		if(GetComponent<GUITexture>().color.a>0.5f)FadeInDoor=false;
 		
-		if(TimeLineDoor==bgs)StartCoroutine(TimeLife());
-		if(FadeOutDoor==bgs && !FadeInDoor)
+		if(TimeLineDoor==true)StartCoroutine(TimeLife());
+		if(FadeOutDoor==true && !FadeInDoor)
 		{Color c = GetComponent<GUITexture>().color; c.a-=DelayTimeFadeOut*Time.deltaTime;GetComponent<GUITexture>().color=c;}
 		if(GetComponent<GUITexture>().color.a<0){FadeOutDoor=false;Fin();}
 	}

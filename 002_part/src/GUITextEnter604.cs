@@ -24,38 +24,33 @@ public class GUITextEnter604 : MonoBehaviour
     
     public virtual void Update()
     {
-        bool bgs = true;
         // Intro clears both flags before its first yield, so one entry starts one play.
-        if (TriggerText604.EnterDoor == bgs && Dispo == bgs)
+        if (TriggerText604.EnterDoor == true && Dispo == true)
             StartCoroutine_Auto(Intro());
         
         float a;
         Color b;
         float g;
         Color r;
-        if (FadeInDoor == bgs)
+        if (FadeInDoor == true)
         {
             a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
             b = GetComponent<GUITexture>().color;
-            float x;
-            b.a = (x = a);
-            Color y;
-            GetComponent<GUITexture>().color = (y = b);
+            b.a = a;
+            GetComponent<GUITexture>().color = b;
         }
         // Stops the fade-in once alpha passes 0.5; from 0 at rate 0.2 that takes 2.5 s.
         if (!(GetComponent<GUITexture>().color.a <= 0.5f))
             FadeInDoor = false;
-        if (TimeLineDoor == bgs)
+        if (TimeLineDoor == true)
             StartCoroutine_Auto(TimeLife());
         // TimeLine runs from fade-in start; a shorter TimeLine leaves fade-out waiting here.
-        if (FadeOutDoor == bgs && !FadeInDoor)
+        if (FadeOutDoor == true && !FadeInDoor)
         {
             g = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
             r = GetComponent<GUITexture>().color;
-            float bs;
-            r.a = (bs = g);
-            Color by;
-            GetComponent<GUITexture>().color = (by = r);
+            r.a = g;
+            GetComponent<GUITexture>().color = r;
         }
         // Strictly below zero; Fin then resets alpha to 0 so this fires once.
         if (!(GetComponent<GUITexture>().color.a >= 0))
@@ -84,12 +79,9 @@ public class GUITextEnter604 : MonoBehaviour
     
     public virtual void Fin()
     {
-        int a = 0;
         Color b = GetComponent<GUITexture>().color;
-        float g;
-        b.a = (g = a);
-        Color r;
-        GetComponent<GUITexture>().color = (r = b);
+        b.a = 0;
+        GetComponent<GUITexture>().color = b;
         GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;

@@ -30,22 +30,21 @@ public class GUITextEnter83 : MonoBehaviour
     public static bool Dispo = true;
     public virtual void Update()
     {
-        bool flag = true;
-        if (TriggerText83.EnterDoor == flag && Dispo == flag)
+        if (TriggerText83.EnterDoor == true && Dispo == true)
             StartCoroutine(Intro());
         float a; UnityEngine.Color color;
-        if (FadeInDoor == flag)
+        if (FadeInDoor == true)
         {
             // At 0.2 per second from 0, alpha passes 0.5 after about 2.5 seconds.
-            float num = GetComponent<GUITexture>().color.a + DelayTimeFadeIn*Time.deltaTime; color = GetComponent<GUITexture>().color; float num2; color.a = num2 = num; UnityEngine.Color color2; GetComponent<GUITexture>().color = color2 = color;
+            float num = GetComponent<GUITexture>().color.a + DelayTimeFadeIn*Time.deltaTime; color = GetComponent<GUITexture>().color; color.a = num; GetComponent<GUITexture>().color = color;
         }
-        if (!(GetComponent<GUITexture>().color.a <= 0.500000f))
+        if (!(GetComponent<GUITexture>().color.a <= 0.5f))
             FadeInDoor = false;
-        if (TimeLineDoor == flag)
+        if (TimeLineDoor == true)
             StartCoroutine(TimeLife());
-        if (FadeOutDoor == flag && !FadeInDoor)
+        if (FadeOutDoor == true && !FadeInDoor)
         {
-            a = GetComponent<GUITexture>().color.a - DelayTimeFadeOut*Time.deltaTime; color = GetComponent<GUITexture>().color; float num3; color.a = num3 = a; UnityEngine.Color color3; GetComponent<GUITexture>().color = color3 = color;
+            a = GetComponent<GUITexture>().color.a - DelayTimeFadeOut*Time.deltaTime; color = GetComponent<GUITexture>().color; color.a = a; GetComponent<GUITexture>().color = color;
         }
         // The run ends only once alpha dips below 0; Fin then sets exactly 0, so the next run
         // starts from 0.
@@ -76,7 +75,7 @@ public class GUITextEnter83 : MonoBehaviour
     }
     public virtual void Fin()
     {
-        int num = 0; UnityEngine.Color color = GetComponent<GUITexture>().color; float num2; color.a = num2 = num; UnityEngine.Color color2; GetComponent<GUITexture>().color = color2 = color;
+        UnityEngine.Color color = GetComponent<GUITexture>().color; color.a = 0; GetComponent<GUITexture>().color = color;
         GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;

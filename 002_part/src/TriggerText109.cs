@@ -14,22 +14,19 @@ public class TriggerText109 : UnityEngine.MonoBehaviour
 
     public virtual void OnTriggerEnter(UnityEngine.Collider other)
     {
-        bool expected = true;
         // Only sets the flag, never clears it.
-        if (GUITextEnter109.Dispo == expected) EnterDoor = true;
+        if (GUITextEnter109.Dispo == true) EnterDoor = true;
     }
 
     public virtual void OnTriggerExit(UnityEngine.Collider other)
     {
-        bool expected = true;
-        if (GUITextExit.Dispo == expected) TriggerText.ExitDoor = true;
+        if (GUITextExit.Dispo == true) TriggerText.ExitDoor = true;
     }
 
     public virtual void Update()
     {
-        bool expected = true;
         // Shuts down only after both prompt scripts report they may be deactivated.
-        if (DesactiverApresUnPassage == expected && GUITextEnter109.OKPourDesactiv == expected && GUITextExit.OKPourDesactiv2 == expected)
+        if (DesactiverApresUnPassage == true && GUITextEnter109.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
         {
             // Disabling this component stops Update, so the shutdown runs once. OnTriggerEnter and
             // OnTriggerExit still fire on a disabled component.

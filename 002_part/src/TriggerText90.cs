@@ -28,8 +28,7 @@ public class TriggerText90 : MonoBehaviour
 	{
 		// EnterDoor is only ever set here, never cleared, so something else has to reset it once
 		// the entry prompt has been shown.
-		bool flag = true;
-		if (GUITextEnter90.Dispo == flag)
+		if (GUITextEnter90.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -38,8 +37,7 @@ public class TriggerText90 : MonoBehaviour
 	public virtual void OnTriggerExit(Collider other)
 	{
 		// Raises the shared TriggerText.ExitDoor that GUITextExit reads. Every TriggerText zone reads the same GUITextExit.Dispo.
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -47,11 +45,10 @@ public class TriggerText90 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Disables this trigger and both prompt scripts only when every flag holds. The static
 		// OKPourDesactiv flags are shared by every instance, so all zones opted in would shut down
 		// together.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter90.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter90.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText90>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter90>().enabled = false;

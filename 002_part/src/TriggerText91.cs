@@ -28,8 +28,7 @@ public class TriggerText91 : MonoBehaviour
 	{
 		// EnterDoor is set only when GUITextEnter91 is available. The flag is static, so any zone
 		// of this type raises it.
-		bool flag = true;
-		if (GUITextEnter91.Dispo == flag)
+		if (GUITextEnter91.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -37,8 +36,7 @@ public class TriggerText91 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -46,10 +44,9 @@ public class TriggerText91 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Shuts this zone and its two prompts down once both prompt scripts report they are done.
 		// GUITex1 and GUITex2 must be assigned or this throws.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter91.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter91.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText91>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter91>().enabled = false;

@@ -27,8 +27,7 @@ public class TriggerText94 : MonoBehaviour
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Static EnterDoor, shared by every TriggerText94 in the scene and never cleared here.
-		bool flag = true;
-		if (GUITextEnter94.Dispo == flag)
+		if (GUITextEnter94.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -36,8 +35,7 @@ public class TriggerText94 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -45,10 +43,9 @@ public class TriggerText94 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Disabling needs DesactiverApresUnPassage plus both static done flags. GUITex1 must carry
 		// a GUITextEnter94 and GUITex2 a GUITextExit.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter94.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter94.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText94>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter94>().enabled = false;

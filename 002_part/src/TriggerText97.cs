@@ -27,8 +27,7 @@ public class TriggerText97 : MonoBehaviour
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Raises the shared static EnterDoor only while GUITextEnter97 reports it is free.
-		bool flag = true;
-		if (GUITextEnter97.Dispo == flag)
+		if (GUITextEnter97.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -36,8 +35,7 @@ public class TriggerText97 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -45,10 +43,9 @@ public class TriggerText97 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// One-shot shutdown of this trigger and its prompts. The static flags mean every instance
 		// reacts at once.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter97.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter97.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText97>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter97>().enabled = false;

@@ -27,8 +27,7 @@ public class TriggerText98 : MonoBehaviour
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Sets the static EnterDoor, gated on GUITextEnter98.Dispo. Nothing here resets it.
-		bool flag = true;
-		if (GUITextEnter98.Dispo == flag)
+		if (GUITextEnter98.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -36,8 +35,7 @@ public class TriggerText98 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -45,10 +43,9 @@ public class TriggerText98 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Turns off this zone and both prompt components after a passage. GUITex1 and GUITex2 must
 		// be wired in the inspector.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter98.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter98.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText98>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter98>().enabled = false;

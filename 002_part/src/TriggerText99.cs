@@ -28,8 +28,7 @@ public class TriggerText99 : MonoBehaviour
 	{
 		// Gated on GUITextEnter99.Dispo. EnterDoor is static and stays true until another script
 		// clears it.
-		bool flag = true;
-		if (GUITextEnter99.Dispo == flag)
+		if (GUITextEnter99.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -37,8 +36,7 @@ public class TriggerText99 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -46,10 +44,9 @@ public class TriggerText99 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// Disables everything for this zone once the enter and exit prompts both allow it and
 		// DesactiverApresUnPassage is set.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter99.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter99.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText99>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter99>().enabled = false;

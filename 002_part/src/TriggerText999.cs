@@ -28,8 +28,7 @@ public class TriggerText999 : MonoBehaviour
 	{
 		// Raises the shared static EnterDoor when GUITextEnter999 is free. Every collider that
 		// enters counts, whatever its tag.
-		bool flag = true;
-		if (GUITextEnter999.Dispo == flag)
+		if (GUITextEnter999.Dispo == true)
 		{
 			EnterDoor = true;
 		}
@@ -37,8 +36,7 @@ public class TriggerText999 : MonoBehaviour
 
 	public virtual void OnTriggerExit(Collider other)
 	{
-		bool flag = true;
-		if (GUITextExit.Dispo == flag)
+		if (GUITextExit.Dispo == true)
 		{
 			TriggerText.ExitDoor = true;
 		}
@@ -46,10 +44,9 @@ public class TriggerText999 : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
 		// After one passage, disables this trigger and the GUITextEnter999 and GUITextExit on the
 		// assigned textures.
-		if (this.DesactiverApresUnPassage == flag && GUITextEnter999.OKPourDesactiv == flag && GUITextExit.OKPourDesactiv2 == flag)
+		if (this.DesactiverApresUnPassage == true && GUITextEnter999.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
 		{
 			this.GetComponent<TriggerText999>().enabled = false;
 			this.GUITex1.GetComponent<GUITextEnter999>().enabled = false;
