@@ -62,10 +62,10 @@ public class GUITextEnter108 : MonoBehaviour
         }
         if (FadeOutDoor == true && !FadeInDoor)
         {
-            float num3 = base.GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
-            Color color3 = base.GetComponent<GUITexture>().color;
-            color3.a = num3;
-            base.GetComponent<GUITexture>().color = color3;
+            float a = base.GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+            Color color = base.GetComponent<GUITexture>().color;
+            color.a = a;
+            base.GetComponent<GUITexture>().color = color;
         }
         // Alpha must drop below zero; Fin resets it to 0 for the next showing.
         if (!(base.GetComponent<GUITexture>().color.a >= 0f))

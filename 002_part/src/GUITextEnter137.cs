@@ -31,10 +31,10 @@ public class GUITextEnter137 : MonoBehaviour
 		{
 			// Alpha rises by DelayTimeFadeIn per second: at 0.2, going from 0 to past 0.5 takes
 			// about 2.5 s.
-			float r_4 = GetComponent<GUITexture> ().color.a + DelayTimeFadeIn * Time.deltaTime;
-			Color r_5 = GetComponent<GUITexture> ().color;
-			r_5.a = r_4;
-			GetComponent<GUITexture> ().color = r_5;
+			float alpha = GetComponent<GUITexture> ().color.a + DelayTimeFadeIn * Time.deltaTime;
+			Color color = GetComponent<GUITexture> ().color;
+			color.a = alpha;
+			GetComponent<GUITexture> ().color = color;
 		}
 		if (GetComponent<GUITexture> ().color.a > 0.5f)
 		{
@@ -48,10 +48,10 @@ public class GUITextEnter137 : MonoBehaviour
 		}
 		if (FadeOutDoor == true && !(FadeInDoor))
 		{
-			float r_14 = GetComponent<GUITexture> ().color.a - DelayTimeFadeOut * Time.deltaTime;
-			Color r_15 = GetComponent<GUITexture> ().color;
-			r_15.a = r_14;
-			GetComponent<GUITexture> ().color = r_15;
+			float alpha = GetComponent<GUITexture> ().color.a - DelayTimeFadeOut * Time.deltaTime;
+			Color color = GetComponent<GUITexture> ().color;
+			color.a = alpha;
+			GetComponent<GUITexture> ().color = color;
 		}
 		if (GetComponent<GUITexture> ().color.a < 0)
 		{
@@ -80,9 +80,9 @@ public class GUITextEnter137 : MonoBehaviour
 	public virtual  void  Fin ()
 	{
 		// Alpha goes back to 0 so the next run fades in from clear.
-		Color r_1 = GetComponent<GUITexture> ().color;
-		r_1.a = 0;
-		GetComponent<GUITexture> ().color = r_1;
+		Color color = GetComponent<GUITexture> ().color;
+		color.a = 0;
+		GetComponent<GUITexture> ().color = color;
 		GetComponent<GUITexture> ().enabled = false;
 		Dispo = true;
 		OKPourDesactiv = true;

@@ -35,9 +35,9 @@ static public bool Dispo = true;
 //--------------------fadein	
 	if (FadeInDoor == true)
 	{	
-	float color = GetComponent<GUITexture>().color.a + DelayTimeFadeIn* Time.deltaTime;
+	float alpha = GetComponent<GUITexture>().color.a + DelayTimeFadeIn* Time.deltaTime;
 	Color linearColor = GetComponent<GUITexture>().color;
-	linearColor.a = color;
+	linearColor.a = alpha;
 	GetComponent<GUITexture>().color = linearColor;	
 		
 	}
@@ -55,9 +55,9 @@ static public bool Dispo = true;
 		
 	if (FadeOutDoor == true && FadeInDoor == false)
 	{	
-	float color = GetComponent<GUITexture>().color.a - DelayTimeFadeOut* Time.deltaTime;
+	float alpha = GetComponent<GUITexture>().color.a - DelayTimeFadeOut* Time.deltaTime;
 	Color linearColor = GetComponent<GUITexture>().color;
-	linearColor.a = color;
+	linearColor.a = alpha;
 	GetComponent<GUITexture>().color = linearColor;
 		
 	}	

@@ -36,17 +36,17 @@ public class GUITextEnter3 : MonoBehaviour
         // Intro clears both flags before its first yield, so one entry starts one Intro.
         if (((TriggerText3.EnterDoor ==true) && (Dispo ==true)))
             StartCoroutine_Auto(Intro());
-        float a;
-        Color b;
-        float g;
-        Color r;
+        float fadeInAlpha;
+        Color fadeInColor;
+        float fadeOutAlpha;
+        Color fadeOutColor;
         if ((FadeInDoor ==true))
         {
             // At 0.2 per second from zero, alpha passes 0.5 after about 2.5 seconds.
-            a = GetComponent<GUITexture>().color.a + (DelayTimeFadeIn * Time.deltaTime);
-            b = GetComponent<GUITexture>().color;
-            b.a = a;
-            GetComponent<GUITexture>().color = b;
+            fadeInAlpha = GetComponent<GUITexture>().color.a + (DelayTimeFadeIn * Time.deltaTime);
+            fadeInColor = GetComponent<GUITexture>().color;
+            fadeInColor.a = fadeInAlpha;
+            GetComponent<GUITexture>().color = fadeInColor;
         }
         if (!(GetComponent<GUITexture>().color.a <= 0.5f))
         {
@@ -60,10 +60,10 @@ public class GUITextEnter3 : MonoBehaviour
         // after the image appears.
         if (((FadeOutDoor ==true) && !FadeInDoor))
         {
-            g = GetComponent<GUITexture>().color.a - (DelayTimeFadeOut * Time.deltaTime);
-            r = GetComponent<GUITexture>().color;
-            r.a = g;
-            GetComponent<GUITexture>().color = r;
+            fadeOutAlpha = GetComponent<GUITexture>().color.a - (DelayTimeFadeOut * Time.deltaTime);
+            fadeOutColor = GetComponent<GUITexture>().color;
+            fadeOutColor.a = fadeOutAlpha;
+            GetComponent<GUITexture>().color = fadeOutColor;
         }
         // Only a negative alpha ends the cycle; Fin resets it to 0 for the next run.
         if (!(GetComponent<GUITexture>().color.a >= 0))
@@ -92,9 +92,9 @@ public class GUITextEnter3 : MonoBehaviour
 
     public virtual void Fin()
     {
-        Color b =GetComponent<GUITexture>().color;
-        b.a = 0;
-        GetComponent<GUITexture>().color = b;
+        Color color =GetComponent<GUITexture>().color;
+        color.a = 0;
+        GetComponent<GUITexture>().color = color;
         GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;

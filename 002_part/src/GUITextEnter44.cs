@@ -90,9 +90,9 @@ public class GUITextEnter44 : MonoBehaviour
         // Waits on !FadeInDoor in case TimeLine ends before alpha passes 0.5.
         if (this.FadeOutDoor && !this.FadeInDoor)
         {
-            float num2 = base.GetComponent<GUITexture>().color.a - (this.DelayTimeFadeOut * Time.deltaTime);
+            float a = base.GetComponent<GUITexture>().color.a - (this.DelayTimeFadeOut * Time.deltaTime);
             Color textureColor = base.GetComponent<GUITexture>().color;
-            textureColor.a = num2;
+            textureColor.a = a;
             base.GetComponent<GUITexture>().color = textureColor;
         }
         if (base.GetComponent<GUITexture>().color.a < 0)

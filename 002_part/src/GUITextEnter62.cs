@@ -28,16 +28,16 @@ public class GUITextEnter62 : MonoBehaviour
         if (TriggerText62.EnterDoor == true && Dispo == true)
             StartCoroutine_Auto(Intro());
         
-        float a;
-        Color b;
-        float g;
-        Color r;
+        float fadeInAlpha;
+        Color fadeInColor;
+        float fadeOutAlpha;
+        Color fadeOutColor;
         if (FadeInDoor == true)
         {
-            a = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
-            b = GetComponent<GUITexture>().color;
-            b.a = a;
-            GetComponent<GUITexture>().color = b;
+            fadeInAlpha = GetComponent<GUITexture>().color.a + DelayTimeFadeIn * Time.deltaTime;
+            fadeInColor = GetComponent<GUITexture>().color;
+            fadeInColor.a = fadeInAlpha;
+            GetComponent<GUITexture>().color = fadeInColor;
         }
         // Stops the fade-in once alpha passes 0.5; from 0 at rate 0.2 that takes 2.5 s.
         if (!(GetComponent<GUITexture>().color.a <= 0.5f))
@@ -47,10 +47,10 @@ public class GUITextEnter62 : MonoBehaviour
         // TimeLine runs from fade-in start; a shorter TimeLine leaves fade-out waiting here.
         if (FadeOutDoor == true && !FadeInDoor)
         {
-            g = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
-            r = GetComponent<GUITexture>().color;
-            r.a = g;
-            GetComponent<GUITexture>().color = r;
+            fadeOutAlpha = GetComponent<GUITexture>().color.a - DelayTimeFadeOut * Time.deltaTime;
+            fadeOutColor = GetComponent<GUITexture>().color;
+            fadeOutColor.a = fadeOutAlpha;
+            GetComponent<GUITexture>().color = fadeOutColor;
         }
         // Strictly below zero; Fin then resets alpha to 0 so this fires once.
         if (!(GetComponent<GUITexture>().color.a >= 0))
@@ -79,9 +79,9 @@ public class GUITextEnter62 : MonoBehaviour
     
     public virtual void Fin()
     {
-        Color b = GetComponent<GUITexture>().color;
-        b.a = 0;
-        GetComponent<GUITexture>().color = b;
+        Color color = GetComponent<GUITexture>().color;
+        color.a = 0;
+        GetComponent<GUITexture>().color = color;
         GetComponent<GUITexture>().enabled = false;
         Dispo = true;
         OKPourDesactiv = true;

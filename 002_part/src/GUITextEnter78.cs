@@ -36,7 +36,7 @@ public class GUITextEnter78 : MonoBehaviour
         if (FadeInDoor == true)
         {
             // At 0.2 per second from 0, alpha passes 0.5 after about 2.5 seconds.
-            float num = GetComponent<GUITexture>().color.a + DelayTimeFadeIn*Time.deltaTime; color = GetComponent<GUITexture>().color; color.a = num; GetComponent<GUITexture>().color = color;
+            float alpha = GetComponent<GUITexture>().color.a + DelayTimeFadeIn*Time.deltaTime; color = GetComponent<GUITexture>().color; color.a = alpha; GetComponent<GUITexture>().color = color;
         }
         if (!(GetComponent<GUITexture>().color.a <= 0.5f))
             FadeInDoor = false;
