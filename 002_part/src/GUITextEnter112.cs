@@ -91,11 +91,4 @@ public class GUITextEnter112 : MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public GUITextEnter112()
-    {
-        DelayTimeFadeIn = 0.2f;
-        TimeLine = 4f;
-        DelayTimeFadeOut = 0.2f;
-    }
 }

@@ -91,11 +91,4 @@ public class GUITextEnter113 : MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public GUITextEnter113()
-    {
-        DelayTimeFadeIn = 0.2f;
-        TimeLine = 4f;
-        DelayTimeFadeOut = 0.2f;
-    }
 }

@@ -91,11 +91,4 @@ public class GUITextEnter115 : MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public GUITextEnter115()
-    {
-        DelayTimeFadeIn = 0.2f;
-        TimeLine = 4f;
-        DelayTimeFadeOut = 0.2f;
-    }
 }

@@ -91,11 +91,4 @@ public class GUITextEnter116 : MonoBehaviour
     public virtual void Main()
     {
     }
-
-    public GUITextEnter116()
-    {
-        DelayTimeFadeIn = 0.2f;
-        TimeLine = 4f;
-        DelayTimeFadeOut = 0.2f;
-    }
 }

@@ -16,14 +16,6 @@ public class TriggerText90 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText90()
-	{
-	}
-
-	static TriggerText90()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// EnterDoor is only ever set here, never cleared, so something else has to reset it once

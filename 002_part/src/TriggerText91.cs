@@ -16,14 +16,6 @@ public class TriggerText91 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText91()
-	{
-	}
-
-	static TriggerText91()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// EnterDoor is set only when GUITextEnter91 is available. The flag is static, so any zone

@@ -16,14 +16,6 @@ public class TriggerText94 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText94()
-	{
-	}
-
-	static TriggerText94()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Static EnterDoor, shared by every TriggerText94 in the scene and never cleared here.

@@ -16,14 +16,6 @@ public class TriggerText97 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText97()
-	{
-	}
-
-	static TriggerText97()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Raises the shared static EnterDoor only while GUITextEnter97 reports it is free.

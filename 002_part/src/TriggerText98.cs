@@ -16,14 +16,6 @@ public class TriggerText98 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText98()
-	{
-	}
-
-	static TriggerText98()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Sets the static EnterDoor, gated on GUITextEnter98.Dispo. Nothing here resets it.

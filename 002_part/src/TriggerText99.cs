@@ -16,14 +16,6 @@ public class TriggerText99 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText99()
-	{
-	}
-
-	static TriggerText99()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Gated on GUITextEnter99.Dispo. EnterDoor is static and stays true until another script

@@ -16,14 +16,6 @@ public class TriggerText999 : MonoBehaviour
 
 	public GUITexture GUITex2;
 
-	public TriggerText999()
-	{
-	}
-
-	static TriggerText999()
-	{
-	}
-
 	public virtual void OnTriggerEnter(Collider other)
 	{
 		// Raises the shared static EnterDoor when GUITextEnter999 is free. Every collider that
