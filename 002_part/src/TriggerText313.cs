@@ -1,0 +1,36 @@
+using UnityEngine;
+
+/// <summary>
+/// As TriggerText67, with GUITextEnter313 in place of GUITextEnter67.
+/// </summary>
+public class TriggerText313 :MonoBehaviour 
+{
+ public static bool   EnterDoor;
+ public static bool   ExitDoor;
+ public bool DesactiverApresUnPassage;
+
+ public GUITexture GUITex1;
+ public GUITexture GUITex2;
+ 
+
+ public  void OnTriggerEnter (Collider other)
+ {
+  if(GUITextEnter313.Dispo == true)
+  EnterDoor = true;
+ }
+ public  void OnTriggerExit (Collider other)
+ {
+  if(GUITextExit.Dispo == true)
+  TriggerText.ExitDoor =true;
+ }
+ 
+ public  void Update ()
+ {
+  if (DesactiverApresUnPassage == true && GUITextEnter313.OKPourDesactiv == true && GUITextExit.OKPourDesactiv2 == true)
+  {
+   GetComponent<TriggerText313>().enabled = false;
+   GUITex1.GetComponent<GUITextEnter313>().enabled = false ;
+   GUITex2.GetComponent<GUITextExit>().enabled = false ;
+   }
+}
+}
