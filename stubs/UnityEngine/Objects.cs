@@ -103,10 +103,7 @@ namespace UnityEngine
         public GUITexture guiTexture => gameObject.GetComponent<GUITexture>();
 
         public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
-        public Component GetComponent(Type type) => gameObject.GetComponent(type);
-        public Component GetComponent(string type) => gameObject.GetComponent(type);
         public T GetComponentInChildren<T>() where T : Component => gameObject.GetComponentInChildren<T>();
-        public Component GetComponentInChildren(Type type) => gameObject.GetComponentInChildren(type);
         public bool CompareTag(string tag) => gameObject.tag == tag;
         public void SendMessage(string methodName, object value = null) => gameObject.SendMessage(methodName, value);
     }
